@@ -1,0 +1,1240 @@
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using Client.Model;
+
+namespace Client.View
+{
+    public partial class LeaderExperForm2 : Form, IDisposeForm
+    {
+        #region 初始化控件部分
+        /// <summary>
+        /// Cells overlap their neighbours by one pixel so adjacent borders draw as one line.
+        /// </summary>
+        private void InitializeComponentPart11()
+        {
+            this.textBox201.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.panel351.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel351.Controls.Add(this.textBox203);
+            this.panel351.Location = new System.Drawing.Point(317, 0);
+            this.panel351.Name = "panel351";
+            this.panel351.Size = new System.Drawing.Size(146, 46);
+            this.panel351.TabIndex = 3;
+            textBox203.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            textBox203.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            textBox203.Location = new System.Drawing.Point(2, 13);
+            textBox203.Name = "textBox203";
+            textBox203.Size = new System.Drawing.Size(140, 19);
+            textBox203.TabIndex = 1;
+            textBox203.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel352
+            // 
+            this.panel352.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel352.Controls.Add(this.textBox204);
+            this.panel352.Location = new System.Drawing.Point(99, 0);
+            this.panel352.Name = "panel352";
+            this.panel352.Size = new System.Drawing.Size(100, 46);
+            this.panel352.TabIndex = 2;
+            textBox204.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            textBox204.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            textBox204.Location = new System.Drawing.Point(4, 13);
+            textBox204.Name = "textBox204";
+            textBox204.Size = new System.Drawing.Size(90, 19);
+            textBox204.TabIndex = 1;
+            textBox204.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel353
+            // 
+            this.panel353.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel353.Controls.Add(this.textBox206);
+            this.panel353.Location = new System.Drawing.Point(0, 0);
+            this.panel353.Name = "panel353";
+            this.panel353.Size = new System.Drawing.Size(100, 46);
+            this.panel353.TabIndex = 0;
+            textBox206.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            textBox206.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            textBox206.Location = new System.Drawing.Point(3, 13);
+            textBox206.Name = "textBox206";
+            textBox206.Size = new System.Drawing.Size(92, 19);
+            textBox206.TabIndex = 0;
+            textBox206.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel354
+            // 
+            this.panel354.Controls.Add(this.panel355);
+            this.panel354.Controls.Add(this.panel356);
+            this.panel354.Controls.Add(this.panel357);
+            this.panel354.Controls.Add(this.panel358);
+            this.panel354.Controls.Add(this.panel359);
+            this.panel354.Controls.Add(this.panel360);
+            this.panel354.Controls.Add(this.panel361);
+            this.panel354.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel354.Location = new System.Drawing.Point(0, 135);
+            this.panel354.Name = "panel354";
+            this.panel354.Size = new System.Drawing.Size(670, 45);
+            this.panel354.TabIndex = 3;
+            // 
+            // panel355
+            // 
+            this.panel355.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel355.Controls.Add(this.textBox207);
+            this.panel355.Location = new System.Drawing.Point(521, 0);
+            this.panel355.Name = "panel355";
+            this.panel355.Size = new System.Drawing.Size(50, 46);
+            this.panel355.TabIndex = 8;
+            textBox207.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            textBox207.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            textBox207.Location = new System.Drawing.Point(2, 13);
+            textBox207.Name = "textBox207";
+            textBox207.Size = new System.Drawing.Size(45, 19);
+            textBox207.TabIndex = 1;
+            textBox207.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel356
+            // 
+            this.panel356.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel356.Controls.Add(this.textBox208);
+            this.panel356.Location = new System.Drawing.Point(462, 0);
+            this.panel356.Name = "panel356";
+            this.panel356.Size = new System.Drawing.Size(60, 46);
+            this.panel356.TabIndex = 7;
+            textBox208.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            textBox208.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            textBox208.Location = new System.Drawing.Point(2, 13);
+            textBox208.Name = "textBox208";
+            textBox208.Size = new System.Drawing.Size(55, 19);
+            textBox208.TabIndex = 1;
+            textBox208.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel357
+            // 
+            this.panel357.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel357.Controls.Add(this.textBox209);
+            this.panel357.Location = new System.Drawing.Point(198, 0);
+            this.panel357.Name = "panel357";
+            this.panel357.Size = new System.Drawing.Size(120, 46);
+            this.panel357.TabIndex = 6;
+            textBox209.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            textBox209.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            textBox209.Location = new System.Drawing.Point(4, 13);
+            textBox209.Name = "textBox209";
+            textBox209.Size = new System.Drawing.Size(111, 19);
+            textBox209.TabIndex = 1;
+            textBox209.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel358
+            // 
+            this.panel358.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel358.Controls.Add(this.textBox210);
+            this.panel358.Location = new System.Drawing.Point(570, 0);
+            this.panel358.Name = "panel358";
+            this.panel358.Size = new System.Drawing.Size(100, 46);
+            this.panel358.TabIndex = 4;
+            textBox210.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            textBox210.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            textBox210.Location = new System.Drawing.Point(3, 13);
+            textBox210.Name = "textBox210";
+            textBox210.Size = new System.Drawing.Size(92, 19);
+            textBox210.TabIndex = 1;
+            textBox210.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel359
+            // 
+            this.panel359.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel359.Controls.Add(this.textBox212);
+            this.panel359.Location = new System.Drawing.Point(317, 0);
+            this.panel359.Name = "panel359";
+            this.panel359.Size = new System.Drawing.Size(146, 46);
+            this.panel359.TabIndex = 3;
+            textBox212.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            textBox212.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            textBox212.Location = new System.Drawing.Point(2, 13);
+            textBox212.Name = "textBox212";
+            textBox212.Size = new System.Drawing.Size(140, 19);
+            textBox212.TabIndex = 1;
+            textBox212.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel360
+            // 
+            this.panel360.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel360.Controls.Add(this.textBox213);
+            this.panel360.Location = new System.Drawing.Point(99, 0);
+            this.panel360.Name = "panel360";
+            this.panel360.Size = new System.Drawing.Size(100, 46);
+            this.panel360.TabIndex = 2;
+            textBox213.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            textBox213.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            textBox213.Location = new System.Drawing.Point(4, 13);
+            textBox213.Name = "textBox213";
+            textBox213.Size = new System.Drawing.Size(90, 19);
+            textBox213.TabIndex = 1;
+            textBox213.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel361
+            // 
+            this.panel361.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel361.Controls.Add(this.textBox215);
+            this.panel361.Location = new System.Drawing.Point(0, 0);
+            this.panel361.Name = "panel361";
+            this.panel361.Size = new System.Drawing.Size(100, 46);
+            this.panel361.TabIndex = 0;
+            textBox215.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            textBox215.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            textBox215.Location = new System.Drawing.Point(3, 13);
+            textBox215.Name = "textBox215";
+            textBox215.Size = new System.Drawing.Size(92, 19);
+            textBox215.TabIndex = 0;
+            textBox215.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel362
+            // 
+            this.panel362.Controls.Add(this.panel363);
+            this.panel362.Controls.Add(this.panel364);
+            this.panel362.Controls.Add(this.panel365);
+            this.panel362.Controls.Add(this.panel366);
+            this.panel362.Controls.Add(this.panel367);
+            this.panel362.Controls.Add(this.panel368);
+            this.panel362.Controls.Add(this.panel369);
+            this.panel362.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel362.Location = new System.Drawing.Point(0, 90);
+            this.panel362.Name = "panel362";
+            this.panel362.Size = new System.Drawing.Size(670, 45);
+            this.panel362.TabIndex = 2;
+            // 
+            // panel363
+            // 
+            this.panel363.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel363.Controls.Add(this.textBox216);
+            this.panel363.Location = new System.Drawing.Point(521, 0);
+            this.panel363.Name = "panel363";
+            this.panel363.Size = new System.Drawing.Size(50, 46);
+            this.panel363.TabIndex = 8;
+            textBox216.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            textBox216.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            textBox216.Location = new System.Drawing.Point(2, 13);
+            textBox216.Name = "textBox216";
+            textBox216.Size = new System.Drawing.Size(45, 19);
+            textBox216.TabIndex = 1;
+            textBox216.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel364
+            // 
+            this.panel364.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel364.Controls.Add(this.textBox217);
+            this.panel364.Location = new System.Drawing.Point(462, 0);
+            this.panel364.Name = "panel364";
+            this.panel364.Size = new System.Drawing.Size(60, 46);
+            this.panel364.TabIndex = 7;
+            textBox217.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            textBox217.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            textBox217.Location = new System.Drawing.Point(2, 13);
+            textBox217.Name = "textBox217";
+            textBox217.Size = new System.Drawing.Size(55, 19);
+            textBox217.TabIndex = 1;
+            textBox217.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel365
+            // 
+            this.panel365.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel365.Controls.Add(this.textBox218);
+            this.panel365.Location = new System.Drawing.Point(198, 0);
+            this.panel365.Name = "panel365";
+            this.panel365.Size = new System.Drawing.Size(120, 46);
+            this.panel365.TabIndex = 6;
+            textBox218.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            textBox218.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            textBox218.Location = new System.Drawing.Point(4, 13);
+            textBox218.Name = "textBox218";
+            textBox218.Size = new System.Drawing.Size(111, 19);
+            textBox218.TabIndex = 1;
+            textBox218.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel366
+            // 
+            this.panel366.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel366.Controls.Add(this.textBox219);
+            this.panel366.Location = new System.Drawing.Point(570, 0);
+            this.panel366.Name = "panel366";
+            this.panel366.Size = new System.Drawing.Size(100, 46);
+            this.panel366.TabIndex = 4;
+            textBox219.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            textBox219.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            textBox219.Location = new System.Drawing.Point(3, 13);
+            textBox219.Name = "textBox219";
+            textBox219.Size = new System.Drawing.Size(92, 19);
+            textBox219.TabIndex = 1;
+            textBox219.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel367
+            // 
+            this.panel367.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel367.Controls.Add(this.textBox221);
+            this.panel367.Location = new System.Drawing.Point(317, 0);
+            this.panel367.Name = "panel367";
+            this.panel367.Size = new System.Drawing.Size(146, 46);
+            this.panel367.TabIndex = 3;
+            textBox221.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            textBox221.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            textBox221.Location = new System.Drawing.Point(2, 13);
+            textBox221.Name = "textBox221";
+            textBox221.Size = new System.Drawing.Size(140, 19);
+            textBox221.TabIndex = 1;
+            textBox221.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel368
+            // 
+            this.panel368.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel368.Controls.Add(this.textBox223);
+            this.panel368.Location = new System.Drawing.Point(0, 0);
+            this.panel368.Name = "panel368";
+            this.panel368.Size = new System.Drawing.Size(100, 46);
+            this.panel368.TabIndex = 0;
+            textBox223.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            textBox223.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            textBox223.Location = new System.Drawing.Point(3, 13);
+            textBox223.Name = "textBox223";
+            textBox223.Size = new System.Drawing.Size(92, 19);
+            textBox223.TabIndex = 0;
+            textBox223.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel369
+            // 
+            this.panel369.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel369.Controls.Add(this.textBox224);
+            this.panel369.Location = new System.Drawing.Point(99, 0);
+            this.panel369.Name = "panel369";
+            this.panel369.Size = new System.Drawing.Size(100, 46);
+            this.panel369.TabIndex = 2;
+            textBox224.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            textBox224.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            textBox224.Location = new System.Drawing.Point(4, 13);
+            textBox224.Name = "textBox224";
+            textBox224.Size = new System.Drawing.Size(90, 19);
+            textBox224.TabIndex = 1;
+            textBox224.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel370
+            // 
+            this.panel370.Controls.Add(this.panel371);
+            this.panel370.Controls.Add(this.panel372);
+            this.panel370.Controls.Add(this.panel373);
+            this.panel370.Controls.Add(this.panel374);
+            this.panel370.Controls.Add(this.panel375);
+            this.panel370.Controls.Add(this.panel376);
+            this.panel370.Controls.Add(this.panel377);
+            this.panel370.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel370.Location = new System.Drawing.Point(0, 45);
+            this.panel370.Name = "panel370";
+            this.panel370.Size = new System.Drawing.Size(670, 45);
+            this.panel370.TabIndex = 1;
+            // 
+            // panel371
+            // 
+            this.panel371.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel371.Controls.Add(this.textBox225);
+            this.panel371.Location = new System.Drawing.Point(521, 0);
+            this.panel371.Name = "panel371";
+            this.panel371.Size = new System.Drawing.Size(50, 46);
+            this.panel371.TabIndex = 7;
+            textBox225.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            textBox225.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            textBox225.Location = new System.Drawing.Point(2, 13);
+            textBox225.Name = "textBox225";
+            textBox225.Size = new System.Drawing.Size(45, 19);
+            textBox225.TabIndex = 1;
+            textBox225.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel372
+            // 
+            this.panel372.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel372.Controls.Add(this.textBox226);
+            this.panel372.Location = new System.Drawing.Point(462, 0);
+            this.panel372.Name = "panel372";
+            this.panel372.Size = new System.Drawing.Size(60, 46);
+            this.panel372.TabIndex = 6;
+            textBox226.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            textBox226.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            textBox226.Location = new System.Drawing.Point(2, 13);
+            textBox226.Name = "textBox226";
+            textBox226.Size = new System.Drawing.Size(55, 19);
+            textBox226.TabIndex = 1;
+            textBox226.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel373
+            // 
+            this.panel373.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel373.Controls.Add(this.textBox227);
+            this.panel373.Location = new System.Drawing.Point(198, 0);
+            this.panel373.Name = "panel373";
+            this.panel373.Size = new System.Drawing.Size(120, 46);
+            this.panel373.TabIndex = 5;
+            textBox227.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            textBox227.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            textBox227.Location = new System.Drawing.Point(4, 13);
+            textBox227.Name = "textBox227";
+            textBox227.Size = new System.Drawing.Size(111, 19);
+            textBox227.TabIndex = 1;
+            textBox227.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel374
+            // 
+            this.panel374.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel374.Controls.Add(this.textBox228);
+            this.panel374.Location = new System.Drawing.Point(570, 0);
+            this.panel374.Name = "panel374";
+            this.panel374.Size = new System.Drawing.Size(100, 46);
+            this.panel374.TabIndex = 4;
+            textBox228.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            textBox228.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            textBox228.Location = new System.Drawing.Point(3, 13);
+            textBox228.Name = "textBox228";
+            textBox228.Size = new System.Drawing.Size(92, 19);
+            textBox228.TabIndex = 1;
+            textBox228.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel375
+            // 
+            this.panel375.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel375.Controls.Add(this.textBox230);
+            this.panel375.Location = new System.Drawing.Point(317, 0);
+            this.panel375.Name = "panel375";
+            this.panel375.Size = new System.Drawing.Size(146, 46);
+            this.panel375.TabIndex = 3;
+            textBox230.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            textBox230.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            textBox230.Location = new System.Drawing.Point(2, 13);
+            textBox230.Name = "textBox230";
+            textBox230.Size = new System.Drawing.Size(140, 19);
+            textBox230.TabIndex = 1;
+            textBox230.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel376
+            // 
+            this.panel376.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel376.Controls.Add(this.textBox231);
+            this.panel376.Location = new System.Drawing.Point(99, 0);
+            this.panel376.Name = "panel376";
+            this.panel376.Size = new System.Drawing.Size(100, 46);
+            this.panel376.TabIndex = 2;
+            textBox231.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            textBox231.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            textBox231.Location = new System.Drawing.Point(4, 13);
+            textBox231.Name = "textBox231";
+            textBox231.Size = new System.Drawing.Size(90, 19);
+            textBox231.TabIndex = 1;
+            textBox231.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel377
+            // 
+            this.panel377.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel377.Controls.Add(this.textBox233);
+            this.panel377.Location = new System.Drawing.Point(0, 0);
+            this.panel377.Name = "panel377";
+            this.panel377.Size = new System.Drawing.Size(100, 46);
+            this.panel377.TabIndex = 0;
+            textBox233.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            textBox233.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            textBox233.Location = new System.Drawing.Point(3, 13);
+            textBox233.Name = "textBox233";
+            textBox233.Size = new System.Drawing.Size(92, 19);
+            textBox233.TabIndex = 0;
+            textBox233.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel378
+            // 
+            this.panel378.Controls.Add(this.panel379);
+            this.panel378.Controls.Add(this.panel380);
+            this.panel378.Controls.Add(this.panel381);
+            this.panel378.Controls.Add(this.panel382);
+            this.panel378.Controls.Add(this.panel383);
+            this.panel378.Controls.Add(this.panel384);
+            this.panel378.Controls.Add(this.panel385);
+            this.panel378.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel378.Location = new System.Drawing.Point(0, 0);
+            this.panel378.Name = "panel378";
+            this.panel378.Size = new System.Drawing.Size(670, 45);
+            this.panel378.TabIndex = 0;
+            // 
+            // panel379
+            // 
+            this.panel379.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel379.Controls.Add(this.label98);
+            this.panel379.Location = new System.Drawing.Point(317, 0);
+            this.panel379.Name = "panel379";
+            this.panel379.Size = new System.Drawing.Size(146, 46);
+            this.panel379.TabIndex = 5;
+            label98.Dock = System.Windows.Forms.DockStyle.Fill;
+            label98.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            label98.Location = new System.Drawing.Point(0, 0);
+            label98.Name = "label98";
+            label98.Size = new System.Drawing.Size(144, 44);
+            label98.TabIndex = 0;
+            label98.Text = "授予机构";
+            label98.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // panel380
+            // 
+            this.panel380.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel380.Controls.Add(this.label99);
+            this.panel380.Location = new System.Drawing.Point(198, 0);
+            this.panel380.Name = "panel380";
+            this.panel380.Size = new System.Drawing.Size(120, 46);
+            this.panel380.TabIndex = 5;
+            label99.Dock = System.Windows.Forms.DockStyle.Fill;
+            label99.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            label99.Location = new System.Drawing.Point(0, 0);
+            label99.Name = "label99";
+            label99.Size = new System.Drawing.Size(118, 44);
+            label99.TabIndex = 0;
+            label99.Text = "基金项目名称";
+            label99.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // panel381
+            // 
+            this.panel381.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel381.Controls.Add(this.label100);
+            this.panel381.Location = new System.Drawing.Point(570, 0);
+            this.panel381.Name = "panel381";
+            this.panel381.Size = new System.Drawing.Size(100, 46);
+            this.panel381.TabIndex = 4;
+            label100.Dock = System.Windows.Forms.DockStyle.Fill;
+            label100.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            label100.Location = new System.Drawing.Point(0, 0);
+            label100.Name = "label100";
+            label100.Size = new System.Drawing.Size(98, 44);
+            label100.TabIndex = 0;
+            label100.Text = "年度";
+            label100.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // panel382
+            // 
+            this.panel382.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel382.Controls.Add(this.label101);
+            this.panel382.Location = new System.Drawing.Point(521, 0);
+            this.panel382.Name = "panel382";
+            this.panel382.Size = new System.Drawing.Size(50, 46);
+            this.panel382.TabIndex = 4;
+            label101.Dock = System.Windows.Forms.DockStyle.Fill;
+            label101.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            label101.Location = new System.Drawing.Point(0, 0);
+            label101.Name = "label101";
+            label101.Size = new System.Drawing.Size(48, 44);
+            label101.TabIndex = 0;
+            label101.Text = "排名";
+            label101.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // panel383
+            // 
+            this.panel383.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel383.Controls.Add(this.label102);
+            this.panel383.Location = new System.Drawing.Point(462, 0);
+            this.panel383.Name = "panel383";
+            this.panel383.Size = new System.Drawing.Size(60, 46);
+            this.panel383.TabIndex = 3;
+            label102.Dock = System.Windows.Forms.DockStyle.Fill;
+            label102.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            label102.Location = new System.Drawing.Point(0, 0);
+            label102.Name = "label102";
+            label102.Size = new System.Drawing.Size(58, 44);
+            label102.TabIndex = 0;
+            label102.Text = "金额\r\n(万元)";
+            label102.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // panel384
+            // 
+            this.panel384.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel384.Controls.Add(this.label103);
+            this.panel384.Location = new System.Drawing.Point(99, 0);
+            this.panel384.Name = "panel384";
+            this.panel384.Size = new System.Drawing.Size(100, 46);
+            this.panel384.TabIndex = 2;
+            label103.Dock = System.Windows.Forms.DockStyle.Fill;
+            label103.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            label103.Location = new System.Drawing.Point(0, 0);
+            label103.Name = "label103";
+            label103.Size = new System.Drawing.Size(98, 44);
+            label103.TabIndex = 0;
+            label103.Text = "基金名称";
+            label103.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // panel385
+            // 
+            this.panel385.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel385.Controls.Add(this.label104);
+            this.panel385.Location = new System.Drawing.Point(0, 0);
+            this.panel385.Name = "panel385";
+            this.panel385.Size = new System.Drawing.Size(100, 46);
+            this.panel385.TabIndex = 0;
+            label104.Dock = System.Windows.Forms.DockStyle.Fill;
+            label104.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            label104.Location = new System.Drawing.Point(0, 0);
+            label104.Name = "label104";
+            label104.Size = new System.Drawing.Size(98, 44);
+            label104.TabIndex = 0;
+            label104.Text = "基金种类";
+            label104.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // pnlmScienceGroupDuty
+            // 
+            this.pnlmScienceGroupDuty.Controls.Add(this.panel287);
+            this.pnlmScienceGroupDuty.Controls.Add(this.panel293);
+            this.pnlmScienceGroupDuty.Controls.Add(this.panel299);
+            this.pnlmScienceGroupDuty.Controls.Add(this.panel305);
+            this.pnlmScienceGroupDuty.Controls.Add(this.panel311);
+            this.pnlmScienceGroupDuty.Controls.Add(this.panel317);
+            this.pnlmScienceGroupDuty.Controls.Add(this.panel323);
+            this.pnlmScienceGroupDuty.Controls.Add(this.panel329);
+            this.pnlmScienceGroupDuty.Controls.Add(this.panel335);
+            this.pnlmScienceGroupDuty.Controls.Add(this.panel341);
+            this.pnlmScienceGroupDuty.Location = new System.Drawing.Point(63, 141);
+            this.pnlmScienceGroupDuty.Name = "pnlmScienceGroupDuty";
+            this.pnlmScienceGroupDuty.Size = new System.Drawing.Size(670, 450);
+            this.pnlmScienceGroupDuty.TabIndex = 1;
+            // 
+            // panel287
+            // 
+            this.panel287.Controls.Add(this.panel289);
+            this.panel287.Controls.Add(this.panel290);
+            this.panel287.Controls.Add(this.panel292);
+            this.panel287.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel287.Location = new System.Drawing.Point(0, 405);
+            this.panel287.Name = "panel287";
+            this.panel287.Size = new System.Drawing.Size(670, 45);
+            this.panel287.TabIndex = 9;
+            // 
+            // panel289
+            // 
+            this.panel289.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel289.Controls.Add(this.textBox87);
+            this.panel289.Location = new System.Drawing.Point(470, 0);
+            this.panel289.Name = "panel289";
+            this.panel289.Size = new System.Drawing.Size(200, 45);
+            this.panel289.TabIndex = 3;
+            this.textBox87.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox87.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox87.Location = new System.Drawing.Point(4, 13);
+            this.textBox87.Name = "textBox87";
+            this.textBox87.Size = new System.Drawing.Size(190, 19);
+            this.textBox87.TabIndex = 1;
+            this.textBox87.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel290
+            // 
+            this.panel290.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel290.Controls.Add(this.textBox88);
+            this.panel290.Location = new System.Drawing.Point(199, 0);
+            this.panel290.Name = "panel290";
+            this.panel290.Size = new System.Drawing.Size(272, 45);
+            this.panel290.TabIndex = 2;
+            this.textBox88.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox88.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox88.Location = new System.Drawing.Point(3, 13);
+            this.textBox88.Name = "textBox88";
+            this.textBox88.Size = new System.Drawing.Size(265, 19);
+            this.textBox88.TabIndex = 1;
+            this.textBox88.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel292
+            // 
+            this.panel292.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel292.Controls.Add(this.textBox89);
+            this.panel292.Controls.Add(this.textBox90);
+            this.panel292.Location = new System.Drawing.Point(0, 0);
+            this.panel292.Name = "panel292";
+            this.panel292.Size = new System.Drawing.Size(200, 45);
+            this.panel292.TabIndex = 0;
+            this.textBox89.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox89.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox89.Location = new System.Drawing.Point(115, 12);
+            this.textBox89.Name = "textBox89";
+            this.textBox89.Size = new System.Drawing.Size(80, 19);
+            this.textBox89.TabIndex = 1;
+            this.textBox89.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.textBox90.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox90.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox90.Location = new System.Drawing.Point(3, 12);
+            this.textBox90.Name = "textBox90";
+            this.textBox90.Size = new System.Drawing.Size(80, 19);
+            this.textBox90.TabIndex = 0;
+            this.textBox90.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel293
+            // 
+            this.panel293.Controls.Add(this.panel295);
+            this.panel293.Controls.Add(this.panel296);
+            this.panel293.Controls.Add(this.panel298);
+            this.panel293.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel293.Location = new System.Drawing.Point(0, 360);
+            this.panel293.Name = "panel293";
+            this.panel293.Size = new System.Drawing.Size(670, 45);
+            this.panel293.TabIndex = 8;
+            // 
+            // panel295
+            // 
+            this.panel295.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel295.Controls.Add(this.textBox93);
+            this.panel295.Location = new System.Drawing.Point(470, 0);
+            this.panel295.Name = "panel295";
+            this.panel295.Size = new System.Drawing.Size(200, 46);
+            this.panel295.TabIndex = 3;
+            this.textBox93.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox93.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox93.Location = new System.Drawing.Point(4, 13);
+            this.textBox93.Name = "textBox93";
+            this.textBox93.Size = new System.Drawing.Size(190, 19);
+            this.textBox93.TabIndex = 1;
+            this.textBox93.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel296
+            // 
+            this.panel296.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel296.Controls.Add(this.textBox94);
+            this.panel296.Location = new System.Drawing.Point(199, 0);
+            this.panel296.Name = "panel296";
+            this.panel296.Size = new System.Drawing.Size(272, 46);
+            this.panel296.TabIndex = 2;
+            this.textBox94.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox94.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox94.Location = new System.Drawing.Point(3, 13);
+            this.textBox94.Name = "textBox94";
+            this.textBox94.Size = new System.Drawing.Size(265, 19);
+            this.textBox94.TabIndex = 1;
+            this.textBox94.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel298
+            // 
+            this.panel298.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel298.Controls.Add(this.textBox95);
+            this.panel298.Controls.Add(this.textBox96);
+            this.panel298.Location = new System.Drawing.Point(0, 0);
+            this.panel298.Name = "panel298";
+            this.panel298.Size = new System.Drawing.Size(200, 46);
+            this.panel298.TabIndex = 0;
+            this.textBox95.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox95.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox95.Location = new System.Drawing.Point(115, 13);
+            this.textBox95.Name = "textBox95";
+            this.textBox95.Size = new System.Drawing.Size(80, 19);
+            this.textBox95.TabIndex = 1;
+            this.textBox95.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.textBox96.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox96.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox96.Location = new System.Drawing.Point(3, 13);
+            this.textBox96.Name = "textBox96";
+            this.textBox96.Size = new System.Drawing.Size(80, 19);
+            this.textBox96.TabIndex = 0;
+            this.textBox96.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel299
+            // 
+            this.panel299.Controls.Add(this.panel301);
+            this.panel299.Controls.Add(this.panel302);
+            this.panel299.Controls.Add(this.panel304);
+            this.panel299.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel299.Location = new System.Drawing.Point(0, 315);
+            this.panel299.Name = "panel299";
+            this.panel299.Size = new System.Drawing.Size(670, 45);
+            this.panel299.TabIndex = 7;
+            // 
+            // panel301
+            // 
+            this.panel301.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel301.Controls.Add(this.textBox99);
+            this.panel301.Location = new System.Drawing.Point(470, 0);
+            this.panel301.Name = "panel301";
+            this.panel301.Size = new System.Drawing.Size(200, 46);
+            this.panel301.TabIndex = 3;
+            this.textBox99.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox99.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox99.Location = new System.Drawing.Point(4, 13);
+            this.textBox99.Name = "textBox99";
+            this.textBox99.Size = new System.Drawing.Size(190, 19);
+            this.textBox99.TabIndex = 1;
+            this.textBox99.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel302
+            // 
+            this.panel302.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel302.Controls.Add(this.textBox100);
+            this.panel302.Location = new System.Drawing.Point(199, 0);
+            this.panel302.Name = "panel302";
+            this.panel302.Size = new System.Drawing.Size(272, 46);
+            this.panel302.TabIndex = 2;
+            this.textBox100.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox100.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox100.Location = new System.Drawing.Point(3, 13);
+            this.textBox100.Name = "textBox100";
+            this.textBox100.Size = new System.Drawing.Size(265, 19);
+            this.textBox100.TabIndex = 1;
+            this.textBox100.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel304
+            // 
+            this.panel304.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel304.Controls.Add(this.textBox101);
+            this.panel304.Controls.Add(this.textBox102);
+            this.panel304.Location = new System.Drawing.Point(0, 0);
+            this.panel304.Name = "panel304";
+            this.panel304.Size = new System.Drawing.Size(200, 46);
+            this.panel304.TabIndex = 0;
+            this.textBox101.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox101.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox101.Location = new System.Drawing.Point(115, 13);
+            this.textBox101.Name = "textBox101";
+            this.textBox101.Size = new System.Drawing.Size(80, 19);
+            this.textBox101.TabIndex = 1;
+            this.textBox101.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.textBox102.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox102.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox102.Location = new System.Drawing.Point(3, 13);
+            this.textBox102.Name = "textBox102";
+            this.textBox102.Size = new System.Drawing.Size(80, 19);
+            this.textBox102.TabIndex = 0;
+            this.textBox102.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel305
+            // 
+            this.panel305.Controls.Add(this.panel307);
+            this.panel305.Controls.Add(this.panel308);
+            this.panel305.Controls.Add(this.panel310);
+            this.panel305.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel305.Location = new System.Drawing.Point(0, 270);
+            this.panel305.Name = "panel305";
+            this.panel305.Size = new System.Drawing.Size(670, 45);
+            this.panel305.TabIndex = 6;
+            // 
+            // panel307
+            // 
+            this.panel307.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel307.Controls.Add(this.textBox105);
+            this.panel307.Location = new System.Drawing.Point(470, 0);
+            this.panel307.Name = "panel307";
+            this.panel307.Size = new System.Drawing.Size(200, 46);
+            this.panel307.TabIndex = 3;
+            this.textBox105.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox105.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox105.Location = new System.Drawing.Point(4, 13);
+            this.textBox105.Name = "textBox105";
+            this.textBox105.Size = new System.Drawing.Size(190, 19);
+            this.textBox105.TabIndex = 1;
+            this.textBox105.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel308
+            // 
+            this.panel308.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel308.Controls.Add(this.textBox106);
+            this.panel308.Location = new System.Drawing.Point(199, 0);
+            this.panel308.Name = "panel308";
+            this.panel308.Size = new System.Drawing.Size(272, 46);
+            this.panel308.TabIndex = 2;
+            this.textBox106.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox106.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox106.Location = new System.Drawing.Point(3, 13);
+            this.textBox106.Name = "textBox106";
+            this.textBox106.Size = new System.Drawing.Size(265, 19);
+            this.textBox106.TabIndex = 1;
+            this.textBox106.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel310
+            // 
+            this.panel310.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel310.Controls.Add(this.textBox107);
+            this.panel310.Controls.Add(this.textBox108);
+            this.panel310.Location = new System.Drawing.Point(0, 0);
+            this.panel310.Name = "panel310";
+            this.panel310.Size = new System.Drawing.Size(200, 46);
+            this.panel310.TabIndex = 0;
+            this.textBox107.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox107.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox107.Location = new System.Drawing.Point(115, 13);
+            this.textBox107.Name = "textBox107";
+            this.textBox107.Size = new System.Drawing.Size(80, 19);
+            this.textBox107.TabIndex = 1;
+            this.textBox107.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.textBox108.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox108.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox108.Location = new System.Drawing.Point(3, 13);
+            this.textBox108.Name = "textBox108";
+            this.textBox108.Size = new System.Drawing.Size(80, 19);
+            this.textBox108.TabIndex = 0;
+            this.textBox108.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel311
+            // 
+            this.panel311.Controls.Add(this.panel313);
+            this.panel311.Controls.Add(this.panel314);
+            this.panel311.Controls.Add(this.panel316);
+            this.panel311.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel311.Location = new System.Drawing.Point(0, 225);
+            this.panel311.Name = "panel311";
+            this.panel311.Size = new System.Drawing.Size(670, 45);
+            this.panel311.TabIndex = 5;
+            // 
+            // panel313
+            // 
+            this.panel313.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel313.Controls.Add(this.textBox111);
+            this.panel313.Location = new System.Drawing.Point(470, 0);
+            this.panel313.Name = "panel313";
+            this.panel313.Size = new System.Drawing.Size(200, 46);
+            this.panel313.TabIndex = 3;
+            this.textBox111.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox111.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox111.Location = new System.Drawing.Point(4, 13);
+            this.textBox111.Name = "textBox111";
+            this.textBox111.Size = new System.Drawing.Size(190, 19);
+            this.textBox111.TabIndex = 1;
+            this.textBox111.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel314
+            // 
+            this.panel314.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel314.Controls.Add(this.textBox112);
+            this.panel314.Location = new System.Drawing.Point(199, 0);
+            this.panel314.Name = "panel314";
+            this.panel314.Size = new System.Drawing.Size(272, 46);
+            this.panel314.TabIndex = 2;
+            this.textBox112.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox112.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox112.Location = new System.Drawing.Point(3, 13);
+            this.textBox112.Name = "textBox112";
+            this.textBox112.Size = new System.Drawing.Size(265, 19);
+            this.textBox112.TabIndex = 1;
+            this.textBox112.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel316
+            // 
+            this.panel316.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel316.Controls.Add(this.textBox113);
+            this.panel316.Controls.Add(this.textBox114);
+            this.panel316.Location = new System.Drawing.Point(0, 0);
+            this.panel316.Name = "panel316";
+            this.panel316.Size = new System.Drawing.Size(200, 46);
+            this.panel316.TabIndex = 0;
+            this.textBox113.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox113.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox113.Location = new System.Drawing.Point(115, 13);
+            this.textBox113.Name = "textBox113";
+            this.textBox113.Size = new System.Drawing.Size(80, 19);
+            this.textBox113.TabIndex = 1;
+            this.textBox113.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.textBox114.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox114.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox114.Location = new System.Drawing.Point(3, 13);
+            this.textBox114.Name = "textBox114";
+            this.textBox114.Size = new System.Drawing.Size(80, 19);
+            this.textBox114.TabIndex = 0;
+            this.textBox114.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel317
+            // 
+            this.panel317.Controls.Add(this.panel319);
+            this.panel317.Controls.Add(this.panel320);
+            this.panel317.Controls.Add(this.panel322);
+            this.panel317.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel317.Location = new System.Drawing.Point(0, 180);
+            this.panel317.Name = "panel317";
+            this.panel317.Size = new System.Drawing.Size(670, 45);
+            this.panel317.TabIndex = 4;
+            // 
+            // panel319
+            // 
+            this.panel319.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel319.Controls.Add(this.textBox117);
+            this.panel319.Location = new System.Drawing.Point(470, 0);
+            this.panel319.Name = "panel319";
+            this.panel319.Size = new System.Drawing.Size(200, 46);
+            this.panel319.TabIndex = 3;
+            this.textBox117.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox117.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox117.Location = new System.Drawing.Point(4, 13);
+            this.textBox117.Name = "textBox117";
+            this.textBox117.Size = new System.Drawing.Size(190, 19);
+            this.textBox117.TabIndex = 1;
+            this.textBox117.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel320
+            // 
+            this.panel320.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel320.Controls.Add(this.textBox118);
+            this.panel320.Location = new System.Drawing.Point(199, 0);
+            this.panel320.Name = "panel320";
+            this.panel320.Size = new System.Drawing.Size(272, 46);
+            this.panel320.TabIndex = 2;
+            this.textBox118.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox118.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox118.Location = new System.Drawing.Point(3, 13);
+            this.textBox118.Name = "textBox118";
+            this.textBox118.Size = new System.Drawing.Size(265, 19);
+            this.textBox118.TabIndex = 1;
+            this.textBox118.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel322
+            // 
+            this.panel322.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel322.Controls.Add(this.textBox119);
+            this.panel322.Controls.Add(this.textBox120);
+            this.panel322.Location = new System.Drawing.Point(0, 0);
+            this.panel322.Name = "panel322";
+            this.panel322.Size = new System.Drawing.Size(200, 46);
+            this.panel322.TabIndex = 0;
+            this.textBox119.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox119.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox119.Location = new System.Drawing.Point(115, 13);
+            this.textBox119.Name = "textBox119";
+            this.textBox119.Size = new System.Drawing.Size(80, 19);
+            this.textBox119.TabIndex = 1;
+            this.textBox119.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.textBox120.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox120.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox120.Location = new System.Drawing.Point(3, 13);
+            this.textBox120.Name = "textBox120";
+            this.textBox120.Size = new System.Drawing.Size(80, 19);
+            this.textBox120.TabIndex = 0;
+            this.textBox120.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel323
+            // 
+            this.panel323.Controls.Add(this.panel325);
+            this.panel323.Controls.Add(this.panel326);
+            this.panel323.Controls.Add(this.panel328);
+            this.panel323.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel323.Location = new System.Drawing.Point(0, 135);
+            this.panel323.Name = "panel323";
+            this.panel323.Size = new System.Drawing.Size(670, 45);
+            this.panel323.TabIndex = 3;
+            // 
+            // panel325
+            // 
+            this.panel325.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel325.Controls.Add(this.textBox123);
+            this.panel325.Location = new System.Drawing.Point(470, 0);
+            this.panel325.Name = "panel325";
+            this.panel325.Size = new System.Drawing.Size(200, 46);
+            this.panel325.TabIndex = 3;
+            this.textBox123.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox123.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox123.Location = new System.Drawing.Point(4, 13);
+            this.textBox123.Name = "textBox123";
+            this.textBox123.Size = new System.Drawing.Size(190, 19);
+            this.textBox123.TabIndex = 1;
+            this.textBox123.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel326
+            // 
+            this.panel326.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel326.Controls.Add(this.textBox124);
+            this.panel326.Location = new System.Drawing.Point(199, 0);
+            this.panel326.Name = "panel326";
+            this.panel326.Size = new System.Drawing.Size(272, 46);
+            this.panel326.TabIndex = 2;
+            this.textBox124.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox124.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox124.Location = new System.Drawing.Point(3, 13);
+            this.textBox124.Name = "textBox124";
+            this.textBox124.Size = new System.Drawing.Size(265, 19);
+            this.textBox124.TabIndex = 1;
+            this.textBox124.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel328
+            // 
+            this.panel328.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel328.Controls.Add(this.textBox125);
+            this.panel328.Controls.Add(this.textBox126);
+            this.panel328.Location = new System.Drawing.Point(0, 0);
+            this.panel328.Name = "panel328";
+            this.panel328.Size = new System.Drawing.Size(200, 46);
+            this.panel328.TabIndex = 0;
+            this.textBox125.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox125.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox125.Location = new System.Drawing.Point(115, 13);
+            this.textBox125.Name = "textBox125";
+            this.textBox125.Size = new System.Drawing.Size(80, 19);
+            this.textBox125.TabIndex = 1;
+            this.textBox125.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.textBox126.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox126.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox126.Location = new System.Drawing.Point(3, 13);
+            this.textBox126.Name = "textBox126";
+            this.textBox126.Size = new System.Drawing.Size(80, 19);
+            this.textBox126.TabIndex = 0;
+            this.textBox126.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel329
+            // 
+            this.panel329.Controls.Add(this.panel331);
+            this.panel329.Controls.Add(this.panel332);
+            this.panel329.Controls.Add(this.panel334);
+            this.panel329.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel329.Location = new System.Drawing.Point(0, 90);
+            this.panel329.Name = "panel329";
+            this.panel329.Size = new System.Drawing.Size(670, 45);
+            this.panel329.TabIndex = 2;
+            // 
+            // panel331
+            // 
+            this.panel331.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel331.Controls.Add(this.textBox129);
+            this.panel331.Location = new System.Drawing.Point(470, 0);
+            this.panel331.Name = "panel331";
+            this.panel331.Size = new System.Drawing.Size(200, 46);
+            this.panel331.TabIndex = 3;
+            this.textBox129.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox129.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox129.Location = new System.Drawing.Point(4, 13);
+            this.textBox129.Name = "textBox129";
+            this.textBox129.Size = new System.Drawing.Size(190, 19);
+            this.textBox129.TabIndex = 1;
+            this.textBox129.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel332
+            // 
+            this.panel332.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel332.Controls.Add(this.textBox130);
+            this.panel332.Location = new System.Drawing.Point(199, 0);
+            this.panel332.Name = "panel332";
+            this.panel332.Size = new System.Drawing.Size(272, 46);
+            this.panel332.TabIndex = 2;
+            this.textBox130.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox130.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox130.Location = new System.Drawing.Point(3, 13);
+            this.textBox130.Name = "textBox130";
+            this.textBox130.Size = new System.Drawing.Size(265, 19);
+            this.textBox130.TabIndex = 1;
+            this.textBox130.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel334
+            // 
+            this.panel334.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel334.Controls.Add(this.textBox131);
+            this.panel334.Controls.Add(this.textBox132);
+            this.panel334.Location = new System.Drawing.Point(0, 0);
+            this.panel334.Name = "panel334";
+            this.panel334.Size = new System.Drawing.Size(200, 46);
+            this.panel334.TabIndex = 0;
+            this.textBox131.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox131.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox131.Location = new System.Drawing.Point(115, 13);
+            this.textBox131.Name = "textBox131";
+            this.textBox131.Size = new System.Drawing.Size(80, 19);
+            this.textBox131.TabIndex = 1;
+            this.textBox131.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.textBox132.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox132.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox132.Location = new System.Drawing.Point(3, 13);
+            this.textBox132.Name = "textBox132";
+            this.textBox132.Size = new System.Drawing.Size(80, 19);
+            this.textBox132.TabIndex = 0;
+            this.textBox132.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel335
+            // 
+            this.panel335.Controls.Add(this.panel337);
+            this.panel335.Controls.Add(this.panel338);
+            this.panel335.Controls.Add(this.panel340);
+            this.panel335.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel335.Location = new System.Drawing.Point(0, 45);
+            this.panel335.Name = "panel335";
+            this.panel335.Size = new System.Drawing.Size(670, 45);
+            this.panel335.TabIndex = 1;
+            // 
+            // panel337
+            // 
+            this.panel337.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel337.Controls.Add(this.textBox135);
+            this.panel337.Location = new System.Drawing.Point(470, 0);
+            this.panel337.Name = "panel337";
+            this.panel337.Size = new System.Drawing.Size(200, 46);
+            this.panel337.TabIndex = 3;
+            this.textBox135.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox135.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox135.Location = new System.Drawing.Point(4, 13);
+            this.textBox135.Name = "textBox135";
+            this.textBox135.Size = new System.Drawing.Size(190, 19);
+            this.textBox135.TabIndex = 1;
+            this.textBox135.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel338
+            // 
+            this.panel338.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel338.Controls.Add(this.textBox136);
+            this.panel338.Location = new System.Drawing.Point(199, 0);
+            this.panel338.Name = "panel338";
+            this.panel338.Size = new System.Drawing.Size(272, 46);
+            this.panel338.TabIndex = 2;
+            this.textBox136.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox136.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox136.Location = new System.Drawing.Point(3, 13);
+            this.textBox136.Name = "textBox136";
+            this.textBox136.Size = new System.Drawing.Size(265, 19);
+            this.textBox136.TabIndex = 1;
+            this.textBox136.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel340
+            // 
+            this.panel340.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel340.Controls.Add(this.textBox137);
+            this.panel340.Controls.Add(this.textBox138);
+            this.panel340.Location = new System.Drawing.Point(0, 0);
+            this.panel340.Name = "panel340";
+            this.panel340.Size = new System.Drawing.Size(200, 46);
+            this.panel340.TabIndex = 0;
+            this.textBox137.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox137.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox137.Location = new System.Drawing.Point(115, 13);
+            this.textBox137.Name = "textBox137";
+            this.textBox137.Size = new System.Drawing.Size(80, 19);
+            this.textBox137.TabIndex = 1;
+            this.textBox137.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.textBox138.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox138.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBox138.Location = new System.Drawing.Point(3, 13);
+            this.textBox138.Name = "textBox138";
+            this.textBox138.Size = new System.Drawing.Size(80, 19);
+            this.textBox138.TabIndex = 0;
+            this.textBox138.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // panel341
+            // 
+            this.panel341.Controls.Add(this.panel343);
+            this.panel341.Controls.Add(this.panel344);
+            this.panel341.Controls.Add(this.panel346);
+            this.panel341.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel341.Location = new System.Drawing.Point(0, 0);
+            this.panel341.Name = "panel341";
+            this.panel341.Size = new System.Drawing.Size(670, 45);
+            this.panel341.TabIndex = 0;
+            // 
+            // panel343
+            // 
+            this.panel343.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel343.Controls.Add(this.label91);
+            this.panel343.Location = new System.Drawing.Point(470, 0);
+            this.panel343.Name = "panel343";
+            this.panel343.Size = new System.Drawing.Size(200, 46);
+            this.panel343.TabIndex = 3;
+            label91.Dock = System.Windows.Forms.DockStyle.Fill;
+            label91.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            label91.Location = new System.Drawing.Point(0, 0);
+            label91.Name = "label91";
+            label91.Size = new System.Drawing.Size(198, 44);
+            label91.TabIndex = 0;
+            label91.Text = "职  务";
+            label91.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // panel344
+            // 
+            this.panel344.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel344.Controls.Add(this.label92);
+            this.panel344.Location = new System.Drawing.Point(199, 0);
+            this.panel344.Name = "panel344";
+            this.panel344.Size = new System.Drawing.Size(272, 46);
+            this.panel344.TabIndex = 2;
+            label92.Dock = System.Windows.Forms.DockStyle.Fill;
+            label92.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+        }
+
+        #endregion
+    }
+}
