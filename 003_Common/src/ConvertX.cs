@@ -3,7 +3,7 @@ using System;
 
 namespace Common
 {
-    public class ConvertX
+    public static class ConvertX
     {
         /// <summary>
         /// Object转日期时间型
@@ -23,7 +23,7 @@ namespace Common
         /// </summary>
         /// <param name="obj">Object对象</param>
         /// <returns>返回日期时间型</returns>
-        public static DateTime? ToDateTimeX(object obj)
+        public static DateTime? ToDateTimeX(this object obj)
         {
             DateTime result = DateTime.MinValue;
             if (obj != null && obj != DBNull.Value)
@@ -41,7 +41,7 @@ namespace Common
         /// </summary>
         /// <param name="obj">Object对象</param>
         /// <returns>返回Int32型</returns>
-        public static int ToInt32(object obj)
+        public static int ToInt32(this object obj)
         {
             int result = int.MinValue;
             if (obj != null && obj != DBNull.Value)
@@ -54,7 +54,7 @@ namespace Common
         /// </summary>
         /// <param name="obj">Object对象</param>
         /// <returns>返回Int32型</returns>
-        public static int? ToInt32X(object obj)
+        public static int? ToInt32X(this object obj)
         {
             int result = int.MinValue;
             if (obj != null && obj != DBNull.Value)

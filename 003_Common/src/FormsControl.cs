@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace Common
 {
-    public class FormsControl
+    public static class FormsControl
     {
         ///<summary>
         ///  获取控件名称  
@@ -112,7 +112,7 @@ namespace Common
         /// 设置文本框只读
         /// </summary>
         /// <param name="txt"></param>
-        public static void SetReadonly(TextBox txt)
+        public static void SetReadonly(this TextBox txt)
         {
             txt.ReadOnly = true;
             txt.BackColor = System.Drawing.Color.White;
@@ -121,7 +121,7 @@ namespace Common
         ///<summary>  
         /// 添加MulLineLable  
         ///</summary>
-        public static Label AddMulLineLable(Control ct)
+        public static Label AddMulLineLable(this Control ct)
         {
             ct.Visible = false;
             if (ct.Tag != null)
@@ -145,7 +145,7 @@ namespace Common
         ///<summary>  
         /// 添加“–”  
         ///</summary>
-        public static Label AddZhiLable(Control ct)
+        public static Label AddZhiLable(this Control ct)
         {
             var lbl = new Label();
             lbl.Name = "lbl";

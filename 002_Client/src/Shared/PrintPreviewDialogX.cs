@@ -39,9 +39,7 @@ namespace Client.Shared
             // matters for drawing.
             document.Dispose();
 
-            // This relies on the base dialog having a ToolStrip named toolStrip1; if none is
-            // found, indexing [0] throws.
-            ToolStrip ts = (ToolStrip)this.Controls.Find("toolStrip1", true)[0];
+            ToolStrip ts = GetToolStrip();
             // The built-in print button is hidden and replaced below by the all-pages and
             // current-page buttons, which reuse its image.
             ts.Items[0].Visible = false;
@@ -95,7 +93,7 @@ namespace Client.Shared
             this.Document = document;
             document.Dispose();
 
-            ToolStrip ts = (ToolStrip)this.Controls.Find("toolStrip1", true)[0];
+            ToolStrip ts = GetToolStrip();
             ts.Items[0].Visible = false;
             tsItem = ts.Items[ts.Items.Count - 2];
 
@@ -116,6 +114,24 @@ namespace Client.Shared
             toolStripLblUp.Alignment = ToolStripItemAlignment.Right;
             toolStripLblUp.Click += new EventHandler(lblUp_Click);
             ts.Items.Add(toolStripLblUp);
+        }
+
+        /// <summary>
+        /// The base dialog's ToolStrip toolStrip1. Mono's dialog has a ToolBar instead, so there a
+        /// ToolStrip is supplied with the items the constructors use: the print item first and the
+        /// page number box second to last, which turns the preview's page.
+        /// </summary>
+        private ToolStrip GetToolStrip()
+        {
+            Control[] found = this.Controls.Find("toolStrip1", true);
+            if (found.Length > 0)
+                return (ToolStrip)found[0];
+            ToolStrip ts = new ToolStrip();
+            ToolStripTextBox txtPage = new ToolStripTextBox() { Text = "1" };
+            txtPage.TextChanged += (s, e) => this.PrintPreviewControl.StartPage = Convert.ToInt32(txtPage.Text) - 1;
+            ts.Items.AddRange(new ToolStripItem[] { new ToolStripButton(), txtPage, new ToolStripLabel() });
+            this.Controls.Add(ts);
+            return ts;
         }
 
         private void lblDown_Click(object sender, EventArgs e)

@@ -1,6 +1,5 @@
 using Client.Shared;
 using Common;
-using Common.Html;
 using Model;
 using Microsoft.Win32;
 using System;
@@ -10,7 +9,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
-using Common.Print;
 
 namespace Client.View
 {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Common;
-using Client.ServiceReference1;
 using Client.Shared;
 namespace Client.View
 {
@@ -207,7 +206,7 @@ namespace Client.View
             // name fragment. Names are matched with Contains, so a box name must contain just one
             // of the fragments below. If it contains more, the first matching branch wins.
             Label lbl = null;
-            foreach (Control t in ct.Controls)
+            foreach (Control t in ct.Controls.Cast<Control>().ToList())
             {
                 if (t is Panel)
                 {

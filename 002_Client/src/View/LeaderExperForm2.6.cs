@@ -2,16 +2,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Common;
-using Client.DataSet;
-using Common.Helper;
 using System.Drawing.Printing;
-using Model.People;
-using Common.BasicClass;
-using Client.Controller;
-using Client.View.SystemManage;
-using Client.Process;
-using Client.NewHelper;
-using Client.BasicWaitForm;
 
 namespace Client.View
 {

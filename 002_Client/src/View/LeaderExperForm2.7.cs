@@ -3,9 +3,6 @@ using System.Net.Sockets;
 using System.Windows.Forms;
 
 using Model;
-using Model.Entity;
-using Model.Business;
-using Common.Tools;
 using Client.View;
 
 using Newtonsoft.Json;

@@ -6,6 +6,8 @@ namespace Client.View
 {
     public partial class LeaderExperForm2 : Form, IDisposeForm
     {
+        private System.ComponentModel.IContainer components = null;
+
         /// <summary>
         /// 清理所有正在使用的资源。
         /// </summary>

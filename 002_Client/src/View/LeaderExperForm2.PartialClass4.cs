@@ -1,6 +1,5 @@
 using System.Text;
 using System.Windows.Forms;
-using Client.Template;
 using System.Drawing;
 using System.Drawing.Imaging;
 using Common;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Client.Common;
 using Common;
 
 namespace Client.View

@@ -1,15 +1,7 @@
 using System;
 using System.Windows.Forms;
-using Client.Control;
-using Client.IService;
-using Client.Presenter;
-using Client.Service;
 using Common;
-using Model.Entity;
-using Model.ViewModel.SelectBoxViewModel;
 using Newtonsoft.Json.Linq;
-using Disable = Common.Disable;
-using ConfigUtil = Common.ConfigUtil;
 
 
 namespace Client.View

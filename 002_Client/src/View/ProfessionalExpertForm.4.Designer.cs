@@ -1,4 +1,3 @@
-using Client.Utility;
 namespace Client.View {
     public partial class ProfessionalExpertForm : System.Windows.Forms.Form, IDisposeForm {
         private void InitializeComponentPart7() {

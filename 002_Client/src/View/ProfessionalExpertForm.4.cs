@@ -3,31 +3,9 @@ using System.Drawing;
 using System.IO.MemoryMappedFiles;
 
 using Common;
-using Client.Util;
-using Client.Util.Besced;
 
-using EntityWorkList = Common.EntityDictionary<string, Model.EntityWork>;//作品列表
-using EntityPaperList = Common.EntityDictionary<string, Model.EntityPaper>;//论文列表
-using EntityProjectList = Common.EntityDictionary<string, Model.EntityProject>;//项目列表
-using EntityAwardList = Common.EntityDictionary<string, Model.EntityAward>;//获奖列表
-using EntityPatentList = Common.EntityDictionary<string, Model.EntityPatent>;//专利列表
-using EntityAuthorizedPatentList = Common.EntityDictionary<string, Model.EntityAuthorizedPatent>;//授权专利列表
-using EntityInternationalSciTechActivitiesList = Common.EntityDictionary<string, Model.EntityInternationalSciTechActivities>;//国际科技活动
-using EntityPublicationList = Common.EntityDictionary<string, Model.EntityPublication>;//专家出版著作
-using EntityPersonnelTrainingList = Common.EntityDictionary<string, Model.EntityPersonnelTraining>;//人才培养
-using EntityDirectorList = Common.EntityDictionary<string, Model.EntityDirector>;//学术团体任职
-using EntityStandardList = Common.EntityDictionary<string, Model.EntityStandard>;//制定标准
-using EntityCivilizationList = Common.EntityDictionary<string, Model.EntityCivilization>;//获得荣誉
 
-using EntityWorkFunctionList = Common.EntityDictionary<string, Model.EntityWorkFunction>;//学术团体兼职
-using EntityParticipatedList = Common.EntityDictionary<string, Model.EntityParticipated>;//参加学术活动
-using EntitySocialPositionFunctionList = Common.EntityDictionary<string, Model.EntitySocialPositionFunction>;//社会职务
-using EntityNationAwardFunctionList = Common.EntityDictionary<string, Model.EntityNationAwardFunction>;//国家和省部级奖励
-using EntityUnitResultAppList = Common.EntityDictionary<string, Model.EntityUnitResultApp>;//成果指标
-using EntityTalentProgramList = Common.EntityDictionary<string, Model.EntityTalentProgram>;//落实重大人才工程
-using EntityReportUnitList = Common.EntityDictionary<string, Model.EntityReportUnit>;//上报单位
 
-using APPLY = Common.Global.AttributeConstants;
 using System.Windows.Forms.Design;
 namespace Client.View
 {

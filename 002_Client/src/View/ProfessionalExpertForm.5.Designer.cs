@@ -1,7 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Person = Model.CLASS.PersonModel;
-using Common.Utils;
 
 namespace Client.View
 {

@@ -3,11 +3,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using Common;
-using Common.Service;
-using Common.Entity;
-using Client.Control;
 using Model;
-using Common.Tools;
 using System.Security.Cryptography;
 
 namespace Client.View

@@ -1,4 +1,3 @@
-using Client.Facade;
 using Common;
 using Model;
 using Newtonsoft.Json;

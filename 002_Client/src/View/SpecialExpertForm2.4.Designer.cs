@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Drawing;
-using Client.Common;
 
 namespace Client.View
 {

@@ -1,14 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Client.Shared;
 using Common;
-using Model.EntityClass;
-using Model.CustomerEntity;
-using Client.Controller;
 using Newtonsoft.Json;
-using Client.View.Front;
 
 namespace Client.View
 {
@@ -198,7 +195,7 @@ namespace Client.View
             Label TXT = null;
             // Only direct children are scanned here. Panels are searched recursively, so fields
             // nested at any depth in panels still get bound.
-            foreach (Control ctl in ct.Controls)
+            foreach (Control ctl in ct.Controls.Cast<Control>().ToList())
             {
                 if (ctl is Panel)
                 {

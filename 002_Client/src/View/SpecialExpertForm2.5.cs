@@ -128,8 +128,8 @@ namespace Client.View
 
         public void Save() {
             ExpertData expertDat = GetExpertData();
-            string jsonStr = Common.Encrypt.GetDESEncrypt(Newtonsoft.Json.JsonConvert.SerializeObject(expertDat), Encrypt.GetKey());
-            string filePath = Layout.expertDataPath;
+            string jsonStr = Common.Encrypt.GetDESEncrypt(Newtonsoft.Json.JsonConvert.SerializeObject(expertDat), string.Empty);
+            string filePath = Common.Layout.expertDataPath;
             FileHelper.WriteAllText(filePath, jsonStr);
         }
 
@@ -148,8 +148,8 @@ namespace Client.View
             if (save.ShowDialog() == DialogResult.OK) {
                 fileName = save.FileName.ToString();
                 ExpertData expertDat = GetExpertData();
-                string jsonStr = Common.Encrypt.GetDESEncrypt(Newtonsoft.Json.JsonConvert.SerializeObject(expertDat), Encrypt.GetKey());
-                string filePath = Layout.expertDataPath;
+                string jsonStr = Common.Encrypt.GetDESEncrypt(Newtonsoft.Json.JsonConvert.SerializeObject(expertDat), string.Empty);
+                string filePath = Common.Layout.expertDataPath;
                 FileHelper.WriteAllText(fileName, jsonStr);
                 MessageBox.Show("备份成功", "消息提示框");
             }
@@ -181,8 +181,8 @@ namespace Client.View
                     if (save.ShowDialog() == DialogResult.OK) {
                         fileName = save.FileName.ToString();
                         ExpertData expertDat = GetExpertData();
-                        string jsonStr = Common.Encrypt.GetDESEncrypt(Newtonsoft.Json.JsonConvert.SerializeObject(expertDat), Encrypt.GetKey());
-                        string filePath = Layout.expertDataPath;
+                        string jsonStr = Common.Encrypt.GetDESEncrypt(Newtonsoft.Json.JsonConvert.SerializeObject(expertDat), string.Empty);
+                        string filePath = Common.Layout.expertDataPath;
                         FileHelper.WriteAllText(fileName, jsonStr);
                         MessageBox.Show("生成报送文件成功", "消息提示框");
                     }

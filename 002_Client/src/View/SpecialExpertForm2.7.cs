@@ -1,12 +1,6 @@
 namespace Client.View
 {
     using Client;
-    using Client.ExpertRetirementService;
-    using Client.ExpertServiceClient;
-    using Client.LoginService;
-    using Client.Properties;
-    using Client.ProvincialReviewExpert;
-    using Client.ProvincialReviewExpertPerson;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     using System.ComponentModel;

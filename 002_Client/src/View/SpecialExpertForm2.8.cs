@@ -1,7 +1,5 @@
 namespace Client.View
 {
-    using Client.BLL;
-    using Client.Properties;
     using Common;
     using Model;
     using Newtonsoft.Json.Linq;

@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using Model;
-using Client.BizLogic;
-using Client.Comm;
-using Client.Comm.ViewTools;
 
 namespace Client.View
 {
