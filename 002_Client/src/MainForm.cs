@@ -95,10 +95,11 @@ namespace Client
             {
                 if (MessageBox.Show("确定要清除所有页面的数据吗？", "消息提示框", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
-                    // An empty ExpertData is written to the data file before the form is cleared.
-                    // If the write fails, the form keeps its data and the file is left as it was.
-                    ExpertData expertData = new ExpertData();
-                    string strTemplateJson = JsonConvert.SerializeObject(expertData);
+                    // An empty ExpertData of this type is written to the data file, in the format
+                    // LoadDataBind reads, before the form is cleared. If the write fails, the form
+                    // keeps its data and the file is left as it was.
+                    ExpertData expertData = new ExpertData() { TYPE_CODE = ConfigurationManager.AppSettings["TypeCode"].ToString() };
+                    string strTemplateJson = Encrypt.GetDESEncrypt(JsonConvert.SerializeObject(expertData), string.Empty);
                     string filePath = Common.Layout.expertDataPath;
                     FileHelper.WriteAllText(filePath, strTemplateJson);
                     (layoutForm as IDisposeForm).Clean();

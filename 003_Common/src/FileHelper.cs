@@ -38,7 +38,7 @@ namespace Common
         {
             try
             {
-                var strDirPath = strPath.Substring(0, strPath.LastIndexOf("\\"));
+                var strDirPath = strPath.Substring(0, strPath.LastIndexOfAny(new[] { '\\', '/' }));
                 if (string.IsNullOrEmpty(strDirPath))
                     return;
 
