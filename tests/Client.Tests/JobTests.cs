@@ -492,6 +492,7 @@ namespace Client.Tests
                         printPage.Invoke(dialog, new object[] { null, args });
                         printed++;
                     } while (args.HasMorePages);
+                    Assert.Contains(Enumerable.Range(0, 400).Select(i => bmp.GetPixel(400, 100 + i)), c => c.R < 128);
                 }
                 Assert.Equal(pages, printed);
             }

@@ -134,6 +134,21 @@ namespace Client.Shared
             return ts;
         }
 
+        /// <summary>
+        /// Draws a page with its controls. Mono's Control.DrawToBitmap paints the control alone, so
+        /// the child controls are painted over it, back to front (.NET has already drawn them).
+        /// </summary>
+        private static void DrawToBitmap(Control ctl, Bitmap bmp, Rectangle rect)
+        {
+            ctl.DrawToBitmap(bmp, rect);
+            for (int i = ctl.Controls.Count - 1; i >= 0; i--)
+            {
+                Control child = ctl.Controls[i];
+                if (child.Visible)
+                    DrawToBitmap(child, bmp, new Rectangle(rect.X + child.Left, rect.Y + child.Top, child.Width, child.Height));
+            }
+        }
+
         private void lblDown_Click(object sender, EventArgs e)
         {
             // Moving is clamped to between 1 and pageCount; text that is not a number makes
@@ -192,7 +207,7 @@ namespace Client.Shared
                         {
                             (c as Panel).Visible = true;
                             bmp = new Bitmap(c.Width, c.Height);
-                            c.DrawToBitmap(bmp, new Rectangle(0, 0, c.Width, c.Height));
+                            DrawToBitmap(c, bmp, new Rectangle(0, 0, c.Width, c.Height));
                             e.Graphics.DrawImage(bmp, 0, 0, c.Width, c.Height);
                         }
                     }
@@ -204,7 +219,7 @@ namespace Client.Shared
                 // partway through a print job.
                 dic[currentPage].Visible = true;
                 bmp = new Bitmap(dic[currentPage].Width, dic[currentPage].Height);
-                dic[currentPage].DrawToBitmap(bmp, new Rectangle(0, 0, dic[currentPage].Width, dic[currentPage].Height));
+                DrawToBitmap(dic[currentPage], bmp, new Rectangle(0, 0, dic[currentPage].Width, dic[currentPage].Height));
                 e.Graphics.DrawImage(bmp, 0, 0, dic[currentPage].Width, dic[currentPage].Height);
             }
             else if (list != null)
@@ -212,7 +227,7 @@ namespace Client.Shared
                 Panel p = list[currentPage - 1];
                 p.Visible = true;
                 bmp = new Bitmap(p.Width, p.Height);
-                p.DrawToBitmap(bmp, new Rectangle(0, 0, p.Width, p.Height));
+                DrawToBitmap(p, bmp, new Rectangle(0, 0, p.Width, p.Height));
                 e.Graphics.DrawImage(bmp, 0, 0, p.Width, p.Height);
             }
             // Pages are counted from 1 and printing stops once pageCount pages have gone out; a
@@ -258,7 +273,7 @@ namespace Client.Shared
                         {
                             (c as Panel).Visible = true;
                             bmp = new Bitmap(c.Width, c.Height);
-                            c.DrawToBitmap(bmp, new Rectangle(0, 0, c.Width, c.Height));
+                            DrawToBitmap(c, bmp, new Rectangle(0, 0, c.Width, c.Height));
                             e.Graphics.DrawImage(bmp, 0, 0, c.Width, c.Height);
                         }
                     }
@@ -268,7 +283,7 @@ namespace Client.Shared
             {
                 dic[currentPage].Visible = true;
                 bmp = new Bitmap(dic[currentPage].Width, dic[currentPage].Height);
-                dic[currentPage].DrawToBitmap(bmp, new Rectangle(0, 0, dic[currentPage].Width, dic[currentPage].Height));
+                DrawToBitmap(dic[currentPage], bmp, new Rectangle(0, 0, dic[currentPage].Width, dic[currentPage].Height));
                 e.Graphics.DrawImage(bmp, 0, 0, dic[currentPage].Width, dic[currentPage].Height);
             }
             else if (list != null)
@@ -276,7 +291,7 @@ namespace Client.Shared
                 Panel p = list[currentPage - 1];
                 p.Visible = true;
                 bmp = new Bitmap(p.Width, p.Height);
-                p.DrawToBitmap(bmp, new Rectangle(0, 0, p.Width, p.Height));
+                DrawToBitmap(p, bmp, new Rectangle(0, 0, p.Width, p.Height));
                 e.Graphics.DrawImage(bmp, 0, 0, p.Width, p.Height);
             }
             //底下这句代码就是打印当前页 因为当前页不会改变
