@@ -5,7 +5,9 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text.RegularExpressions;
+using System.Windows.Forms;
 using Model;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -119,6 +121,36 @@ namespace Client.Tests
                     before.Remove(other);
                 var lost = Differences(before, after, "").Where(d => !notOnTheForm.Split(' ').Any(f => Regex.Replace(d, @"\[\d+\]", "").StartsWith("." + f))).ToList();
                 Assert.True(lost.Count == 0, string.Join("\n", lost));
+            }
+            finally
+            {
+                Ui.Close(main);
+            }
+        }
+
+        [Theory]
+        [InlineData("5")]
+        [InlineData("6")]
+        [InlineData("7")]
+        public void FundAmountAndRankingStandInTheColumnsTheirTipsName(string typeCode)
+        {
+            var record = new ExpertData { TYPE_CODE = typeCode, EXP_FUND_SUPPORT = new List<FundSupport> { new FundSupport { FUND_NAME = "国家自然科学基金", MONEY = "5万元", RANKING_NO = 2 } } };
+            var main = Ui.Start(typeCode, record);
+            try
+            {
+                Form form = main.layoutForm;
+                var member = (MemberInfo)form.GetType().GetField("dicFundSupport", Ui.Any) ?? form.GetType().GetProperty("dicFundSupport", Ui.Any);
+                var fund = (Dictionary<int, Control>)(member is FieldInfo f ? f.GetValue(form) : ((PropertyInfo)member).GetValue(form));
+                Assert.StartsWith("基金的额度", fund[5].Tag.ToString());
+                Assert.Equal("5万元", fund[5].Text);
+                Assert.Equal("2", fund[6].Text);
+                using (new Dialogs(Dialogs.Ok))
+                {
+                    Ui.Tool(main, "tsb_Save").PerformClick();
+                }
+                FundSupport saved = Ui.ReadRecord(Common.Layout.expertDataPath).EXP_FUND_SUPPORT.Single();
+                Assert.Equal("5万元", saved.MONEY);
+                Assert.Equal(2, saved.RANKING_NO);
             }
             finally
             {

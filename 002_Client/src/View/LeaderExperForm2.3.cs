@@ -224,8 +224,8 @@ namespace Client.View
                 f.FUND_NAME = dicFundSupport[i * j + 2].Text;
                 f.SUBJECT_NAME = dicFundSupport[i * j + 3].Text;
                 f.ORGANIZATION = dicFundSupport[i * j + 4].Text;
-                f.RANKING_NO = dicFundSupport[i * j + 5].Text.ToInt32X();
-                f.MONEY = dicFundSupport[i * j + 6].Text;
+                f.RANKING_NO = dicFundSupport[i * j + 6].Text.ToInt32X();
+                f.MONEY = dicFundSupport[i * j + 5].Text;
                 f.YEAR = dicFundSupport[i * j + 7].Text.ToInt32X();
 
                 //只添加有效的内容

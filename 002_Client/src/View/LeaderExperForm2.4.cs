@@ -318,8 +318,8 @@ namespace Client.View
                         dicFundSupport[i * excColNum + 2].Text = fundSupport.FUND_NAME;
                         dicFundSupport[i * excColNum + 3].Text = fundSupport.SUBJECT_NAME;
                         dicFundSupport[i * excColNum + 4].Text = fundSupport.ORGANIZATION;
-                        dicFundSupport[i * excColNum + 5].Text = fundSupport.RANKING_NO == null ? "" : fundSupport.RANKING_NO.ToString();
-                        dicFundSupport[i * excColNum + 6].Text = fundSupport.MONEY;
+                        dicFundSupport[i * excColNum + 6].Text = fundSupport.RANKING_NO == null ? "" : fundSupport.RANKING_NO.ToString();
+                        dicFundSupport[i * excColNum + 5].Text = fundSupport.MONEY;
                         dicFundSupport[i * excColNum + 7].Text = fundSupport.YEAR == null ? "" : fundSupport.YEAR.ToString();
                     }
                     i++;

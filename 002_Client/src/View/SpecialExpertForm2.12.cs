@@ -153,8 +153,8 @@ namespace Client.View
                 f.FUND_NAME = dicFundSupport[i * j + 2].Text;
                 f.SUBJECT_NAME = dicFundSupport[i * j + 3].Text;
                 f.ORGANIZATION = dicFundSupport[i * j + 4].Text;
-                f.RANKING_NO = dicFundSupport[i * j + 5].Text.ToInt32X();
-                f.MONEY = dicFundSupport[i * j + 6].Text;
+                f.RANKING_NO = dicFundSupport[i * j + 6].Text.ToInt32X();
+                f.MONEY = dicFundSupport[i * j + 5].Text;
                 f.YEAR = dicFundSupport[i * j + 7].Text.ToInt32X();
                 if (AnyFilled(f.FUND_TYPE_CODE, f.FUND_NAME, f.SUBJECT_NAME, f.ORGANIZATION, f.RANKING_NO, f.MONEY, f.YEAR))
                     data.EXP_FUND_SUPPORT.Add(f);

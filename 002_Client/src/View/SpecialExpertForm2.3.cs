@@ -243,8 +243,8 @@ namespace Client.View
                         dicFundSupport[i * columncount + 2].Text = obj.FUND_NAME;
                         dicFundSupport[i * columncount + 3].Text = obj.SUBJECT_NAME;
                         dicFundSupport[i * columncount + 4].Text = obj.ORGANIZATION;
-                        dicFundSupport[i * columncount + 5].Text = (obj.RANKING_NO.HasValue ? obj.RANKING_NO.ToString() : "");
-                        dicFundSupport[i * columncount + 6].Text = obj.MONEY;
+                        dicFundSupport[i * columncount + 6].Text = (obj.RANKING_NO.HasValue ? obj.RANKING_NO.ToString() : "");
+                        dicFundSupport[i * columncount + 5].Text = obj.MONEY;
                         dicFundSupport[i * columncount + 7].Text = (obj.YEAR.HasValue ? obj.YEAR.ToString() : "");
                     }
                     i++;
