@@ -238,6 +238,8 @@ namespace Client.Tests
                 Assert.Equal(Public.listPrint.IndexOf(first) + 1, Public.listPrint.IndexOf(second));
                 Assert.Equal(2 * awardRows, Public.dicAward.Count);
                 Assert.Equal(Enumerable.Range(1, Public.listPageLable.Count).Select(i => "-" + i + "-"), Public.listPageLable.Select(l => l.Text));
+                var printed = Public.listPrint.SelectMany(p => Dialogs.Descendants(p).OfType<Label>().Where(Public.listPageLable.Contains)).Select(l => int.Parse(l.Text.Trim('-'))).ToList();
+                Assert.Equal(Enumerable.Range(printed[0], printed.Count), printed);
 
                 Ui.Raise(Field<Button>(main, "btnUpAward"), "OnClick");
                 Assert.Same(first, add.Parent);

@@ -230,8 +230,8 @@ namespace Client.View {
             LoadButtonDictionary();
             this.btnSeal.Visible = false;
             LoadPanel();
-            lblPage1.Tag = lblPage3.Tag = lblPage4.Tag = lblPage5.Tag = lblPage6.Tag = lblPage7.Tag = lblPage8.Tag = lblPage9.Tag = "Page";
-            Public.listPageLable.AddRange(new Label[] { lblPage1, lblPage3, lblPage4, lblPage5, lblPage6, lblPage7, lblPage8, lblPage9, });
+            lblPage1.Tag = lblPage2.Tag = lblPage3.Tag = lblPage4.Tag = lblPage5.Tag = lblPage6.Tag = lblPage7.Tag = lblPage8.Tag = lblPage9.Tag = "Page";
+            Public.listPageLable.AddRange(new Label[] { lblPage1, lblPage2, lblPage3, lblPage4, lblPage5, lblPage7, lblPage6, lblPage8, lblPage9, });
             Public.listPageLable = Public.listPageLable;
         }
         #endregion
