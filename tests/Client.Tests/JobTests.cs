@@ -34,18 +34,6 @@ namespace Client.Tests
             return Field<Control>(main, name).Text;
         }
 
-        /// <summary>Presses a toolbar button and answers the dialogs that follow.</summary>
-        private static List<string> Press(MainForm main, string button, params Action<Form>[] answers)
-        {
-            using (var dialogs = new Dialogs(answers))
-            {
-                Ui.Tool(main, button).PerformClick();
-                dialogs.AssertAnswered();
-                Assert.Empty(Ui.Errors);
-                return dialogs.Messages;
-            }
-        }
-
         private static void ClickField(MainForm main, string name, params Action<Form>[] answers)
         {
             using (var dialogs = new Dialogs(answers))
@@ -207,7 +195,7 @@ namespace Client.Tests
                 var picture = Field<PictureBox>(main, "picHeadPortrait");
                 Assert.Equal(new Size(20, 30), picture.Image.Size);
                 Assert.Equal(File.ReadAllBytes(png), (byte[])picture.Tag);
-                Press(main, "tsb_Save", Dialogs.Ok);
+                Ui.Press(main, "tsb_Save", Dialogs.Ok);
 
                 main = Ui.Restart(main);
                 picture = Field<PictureBox>(main, "picHeadPortrait");
@@ -254,7 +242,7 @@ namespace Client.Tests
                 for (int key = 3; key <= Public.dicAward.Count; key += 7)
                     Public.dicAward[key].Text = "奖励" + key;
                 Ui.Raise(Field<Button>(main, "btnAddProduction"), "OnClick");
-                Press(main, "tsb_Save", Dialogs.Ok);
+                Ui.Press(main, "tsb_Save", Dialogs.Ok);
                 main = Ui.Restart(main);
                 Assert.Equal(pages + 1, Public.listPrint.Count);
                 Assert.Equal("奖励" + (Public.dicAward.Count - 4), Public.dicAward[Public.dicAward.Count - 4].Text);
@@ -289,7 +277,7 @@ namespace Client.Tests
                 ClickField(main, "txtStartDate1", Dialogs.Date(new DateTime(2001, 10, 1)));
                 Field<TextBox>(main, "txtEmail").Text = "zhang.san@example.cn";
                 Public.dicAward[3].Text = "科学技术进步奖一等奖";
-                Press(main, "tsb_Save", Dialogs.Ok);
+                Ui.Press(main, "tsb_Save", Dialogs.Ok);
                 var record = Ui.ReadRecord(Common.Layout.expertDataPath);
                 Assert.Equal(typeCode, record.TYPE_CODE);
                 Assert.Equal("张三", record.EXP_EXPERT.NAME);
@@ -321,10 +309,10 @@ namespace Client.Tests
                 int pages = Public.listPrint.Count;
                 Field<TextBox>(main, "txtUserName").Text = "张三";
                 Ui.Raise(Field<Button>(main, "btnAddAward"), "OnClick");
-                Press(main, "tsb_clear", Dialogs.Cancel);
+                Ui.Press(main, "tsb_clear", Dialogs.Cancel);
                 Assert.Equal("张三", Text(main, "txtUserName"));
 
-                Assert.Equal(new[] { "确定要清除所有页面的数据吗？", "清除成功" }, Press(main, "tsb_clear", Dialogs.Ok, Dialogs.Ok));
+                Assert.Equal(new[] { "确定要清除所有页面的数据吗？", "清除成功" }, Ui.Press(main, "tsb_clear", Dialogs.Ok, Dialogs.Ok));
                 Assert.Equal("", Text(main, "txtUserName"));
                 Assert.Equal(pages, Public.listPrint.Count);
                 var record = Ui.ReadRecord(Common.Layout.expertDataPath);
@@ -346,7 +334,7 @@ namespace Client.Tests
             try
             {
                 Field<TextBox>(main, "txtUserName").Text = "张三";
-                Assert.Equal("备份成功", Press(main, "tsb_backups", Dialogs.File(bak), Dialogs.Ok).Single());
+                Assert.Equal("备份成功", Ui.Press(main, "tsb_backups", Dialogs.File(bak), Dialogs.Ok).Single());
                 var record = Ui.ReadRecord(bak);
                 Assert.Equal(typeCode, record.TYPE_CODE);
                 Assert.Equal("张三", record.EXP_EXPERT.NAME);
@@ -366,14 +354,14 @@ namespace Client.Tests
             try
             {
                 Ui.WriteRecord(bak, new ExpertData { TYPE_CODE = typeCode == "5" ? "6" : "5", EXP_EXPERT = new Expert { NAME = "李四" } });
-                var messages = Press(main, "tsb_recovery", Dialogs.File(bak), Dialogs.Ok, Dialogs.Ok);
+                var messages = Ui.Press(main, "tsb_recovery", Dialogs.File(bak), Dialogs.Ok, Dialogs.Ok);
                 Assert.Equal("专家的类型不对，无法恢复数据。", messages.Last());
                 Assert.Equal("", Text(main, "txtUserName"));
 
                 Ui.WriteRecord(bak, new ExpertData { TYPE_CODE = typeCode, EXP_EXPERT = new Expert { NAME = "李四" } });
-                Press(main, "tsb_recovery", Dialogs.File(bak), Dialogs.Cancel);
+                Ui.Press(main, "tsb_recovery", Dialogs.File(bak), Dialogs.Cancel);
                 Assert.Equal("", Text(main, "txtUserName"));
-                Assert.Equal("恢复成功", Press(main, "tsb_recovery", Dialogs.File(bak), Dialogs.Ok, Dialogs.Ok).Last());
+                Assert.Equal("恢复成功", Ui.Press(main, "tsb_recovery", Dialogs.File(bak), Dialogs.Ok, Dialogs.Ok).Last());
                 Assert.Equal("李四", Text(main, "txtUserName"));
             }
             finally
@@ -391,7 +379,7 @@ namespace Client.Tests
             try
             {
                 var tip = Field<Label>(main, "lblTip");
-                string fault = Press(main, "tsb_generate", Dialogs.Ok).Single();
+                string fault = Ui.Press(main, "tsb_generate", Dialogs.Ok).Single();
                 Assert.Equal(fault, tip.Text);
                 Assert.StartsWith("请", fault);
 
@@ -421,10 +409,10 @@ namespace Client.Tests
                         c.Text = "1";
                 }
                 Field<TextBox>(main, "txtEmail").Text = "zhang.san@";
-                Assert.Equal("请填写准确的" + Field<TextBox>(main, "txtEmail").Parent.Tag + "！", Press(main, "tsb_generate", Dialogs.Ok).Single());
+                Assert.Equal("请填写准确的" + Field<TextBox>(main, "txtEmail").Parent.Tag + "！", Ui.Press(main, "tsb_generate", Dialogs.Ok).Single());
 
                 Field<TextBox>(main, "txtEmail").Text = "zhang.san@example.cn";
-                Assert.Equal("生成报送文件成功", Press(main, "tsb_generate", Dialogs.File(rpu), Dialogs.Ok).Single());
+                Assert.Equal("生成报送文件成功", Ui.Press(main, "tsb_generate", Dialogs.File(rpu), Dialogs.Ok).Single());
                 var record = Ui.ReadRecord(rpu);
                 Assert.Equal(typeCode, record.TYPE_CODE);
                 Assert.Equal("zhang.san@example.cn", record.EXP_EXPERT.EMAIL);
@@ -444,7 +432,7 @@ namespace Client.Tests
             var main = Ui.Start(typeCode);
             try
             {
-                Assert.Equal("接收报送文件成功", Press(main, "tsb_receive", Dialogs.File(rpu), Dialogs.Ok, Dialogs.Ok).Last());
+                Assert.Equal("接收报送文件成功", Ui.Press(main, "tsb_receive", Dialogs.File(rpu), Dialogs.Ok, Dialogs.Ok).Last());
                 Assert.Equal("王五", Text(main, "txtUserName"));
                 Assert.Equal("wang.wu@example.cn", Text(main, "txtEmail"));
             }
@@ -464,7 +452,7 @@ namespace Client.Tests
                 Field<TextBox>(main, "txtUserName").Text = "张三";
                 Ui.Raise(Field<Button>(main, "btnAddAward"), "OnClick");
                 int pages = Public.listPrint.Count;
-                Press(main, "tsb_print", f =>
+                Ui.Press(main, "tsb_print", f =>
                 {
                     var preview = Assert.IsType<PrintPreviewDialogX>(f);
                     Assert.Equal(pages, preview.pageCount);
@@ -520,13 +508,13 @@ namespace Client.Tests
             try
             {
                 Assert.Equal(2, CodeDialogForm.ModelEnums.Sex.Count);
-                Assert.Equal("基础数据更新成功", Press(main, "tsb_basedata", Dialogs.File(zip), Dialogs.Ok).Single());
+                Assert.Equal("基础数据更新成功", Ui.Press(main, "tsb_basedata", Dialogs.File(zip), Dialogs.Ok).Single());
                 Assert.Equal("未说明", CodeDialogForm.ModelEnums.Sex[2].Name);
                 ClickField(main, "txtSex", Dialogs.Code("未说明"));
                 Assert.Equal("9", Text(main, "txtSexCode"));
 
                 File.WriteAllText(zip, "not a zip");
-                Assert.Equal("基础数据更新失败，请联系管理员", Press(main, "tsb_basedata", Dialogs.File(zip), Dialogs.Ok).Single());
+                Assert.Equal("基础数据更新失败，请联系管理员", Ui.Press(main, "tsb_basedata", Dialogs.File(zip), Dialogs.Ok).Single());
             }
             finally
             {
@@ -544,7 +532,7 @@ namespace Client.Tests
             var main = Ui.Start("7");
             try
             {
-                Assert.Equal("帮助文档不存在，请联系管理员。", Press(main, "tsb_help1", Dialogs.Ok).Single());
+                Assert.Equal("帮助文档不存在，请联系管理员。", Ui.Press(main, "tsb_help1", Dialogs.Ok).Single());
             }
             finally
             {

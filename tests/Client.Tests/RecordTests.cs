@@ -109,11 +109,7 @@ namespace Client.Tests
             var main = Ui.Start(typeCode, record);
             try
             {
-                using (var dialogs = new Dialogs(Dialogs.Ok))
-                {
-                    Ui.Tool(main, "tsb_Save").PerformClick();
-                    dialogs.AssertAnswered();
-                }
+                Ui.Press(main, "tsb_Save", Dialogs.Ok);
                 JObject before = JObject.FromObject(record);
                 JObject after = JObject.FromObject(Ui.ReadRecord(Common.Layout.expertDataPath));
                 string type = typeCode == "5" ? "EXP_PROFESSIONAL_EXPERT" : typeCode == "6" ? "EXP_SPECIAL_EXPERT" : "EXP_LEADER_EXPERT";
@@ -144,10 +140,7 @@ namespace Client.Tests
                 Assert.StartsWith("基金的额度", fund[5].Tag.ToString());
                 Assert.Equal("5万元", fund[5].Text);
                 Assert.Equal("2", fund[6].Text);
-                using (new Dialogs(Dialogs.Ok))
-                {
-                    Ui.Tool(main, "tsb_Save").PerformClick();
-                }
+                Ui.Press(main, "tsb_Save", Dialogs.Ok);
                 FundSupport saved = Ui.ReadRecord(Common.Layout.expertDataPath).EXP_FUND_SUPPORT.Single();
                 Assert.Equal("5万元", saved.MONEY);
                 Assert.Equal(2, saved.RANKING_NO);

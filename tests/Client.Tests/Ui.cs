@@ -125,6 +125,18 @@ namespace Client.Tests
             return Get<ToolStripItem>(main, name);
         }
 
+        /// <summary>Presses a toolbar button and answers the dialogs that follow.</summary>
+        public static List<string> Press(MainForm main, string button, params Action<Form>[] answers)
+        {
+            using (var dialogs = new Dialogs(answers))
+            {
+                Tool(main, button).PerformClick();
+                dialogs.AssertAnswered();
+                Assert.Empty(Errors);
+                return dialogs.Messages;
+            }
+        }
+
         /// <summary>A mouse click on a control, raised through its own MouseClick event.</summary>
         public static void Click(Control control)
         {
