@@ -225,6 +225,7 @@ namespace Client.Tests
                 Assert.Equal(pages + 1, Public.listPrint.Count);
                 Assert.Equal(Public.listPrint.IndexOf(first) + 1, Public.listPrint.IndexOf(second));
                 Assert.Equal(2 * awardRows, Public.dicAward.Count);
+                AssertTableFitsPage(second, new Size(670, 855), add);
                 Assert.Equal(Enumerable.Range(1, Public.listPageLable.Count).Select(i => "-" + i + "-"), Public.listPageLable.Select(l => l.Text));
                 var printed = Public.listPrint.SelectMany(p => Dialogs.Descendants(p).OfType<Label>().Where(Public.listPageLable.Contains)).Select(l => int.Parse(l.Text.Trim('-'))).ToList();
                 Assert.Equal(Enumerable.Range(printed[0], printed.Count), printed);
@@ -241,7 +242,9 @@ namespace Client.Tests
 
                 for (int key = 3; key <= Public.dicAward.Count; key += 7)
                     Public.dicAward[key].Text = "奖励" + key;
-                Ui.Raise(Field<Button>(main, "btnAddProduction"), "OnClick");
+                var addProduction = Field<Button>(main, "btnAddProduction");
+                Ui.Raise(addProduction, "OnClick");
+                AssertTableFitsPage((Panel)addProduction.Parent, new Size(742, 855), addProduction);
                 Ui.Press(main, "tsb_Save", Dialogs.Ok);
                 main = Ui.Restart(main);
                 Assert.Equal(pages + 1, Public.listPrint.Count);
@@ -261,6 +264,14 @@ namespace Client.Tests
             {
                 Ui.Close(main);
             }
+        }
+
+        // An added page's table keeps its designed size and ends above the page's buttons.
+        private static void AssertTableFitsPage(Panel page, Size designed, Button button)
+        {
+            var table = page.Controls.OfType<UserControl>().Single();
+            Assert.Equal(designed, table.Size);
+            Assert.True(table.Bottom <= button.Top, table.Bottom + " > " + button.Top);
         }
 
         [Theory]
@@ -478,11 +489,12 @@ namespace Client.Tests
                     PrintPageEventArgs args;
                     do
                     {
+                        g.Clear(Color.White);
                         args = new PrintPageEventArgs(g, new Rectangle(0, 0, 800, 1130), new Rectangle(0, 0, 800, 1130), new PageSettings());
                         printPage.Invoke(dialog, new object[] { null, args });
                         printed++;
+                        Assert.Contains(Enumerable.Range(0, 400 * 565).Select(i => bmp.GetPixel(i % 400 * 2, i / 400 * 2)), c => c.R < 128);
                     } while (args.HasMorePages);
-                    Assert.Contains(Enumerable.Range(0, 400).Select(i => bmp.GetPixel(400, 100 + i)), c => c.R < 128);
                 }
                 Assert.Equal(pages, printed);
             }
