@@ -55,6 +55,10 @@ namespace Client
             layoutForm.MdiParent = this;
             layoutForm.Parent = pnlMainContentBox;
             layoutForm.Show();
+            // Mono keeps the maximized child at its MDI position and designed size, so the
+            // form is set back to Normal and then docked to fill pnlMainContentBox.
+            layoutForm.WindowState = FormWindowState.Normal;
+            layoutForm.Dock = DockStyle.Fill;
             layoutForm.Focus();
         }
 

@@ -166,6 +166,9 @@ namespace Client.Tests
             try
             {
                 var tip = Field<Label>(main, "lblTip");
+                var box = Ui.Get<Panel>(main, "pnlMainContentBox");
+                Assert.Equal(box.ClientRectangle, main.layoutForm.Bounds);
+                Assert.True(box.ClientRectangle.Contains(box.RectangleToClient(tip.RectangleToScreen(tip.ClientRectangle))));
                 tip.Text = "";
                 Field<TextBox>(main, "txtGraduateSchool").Text = "四川大学";
                 ClickField(main, "txtGraduateSchool");
