@@ -136,16 +136,17 @@ namespace Client.Shared
                     if (parentModel != null)
                     {
                         ChildTreeNodes(parentModel, null);
-                        // Expands only the first top-level child. It assumes at least one child
+                        // Expands only the first top-level child, when at least one child
                         // was added under parentModel.
-                        tvCode.Nodes[0].Expand();
+                        if (tvCode.Nodes.Count > 0)
+                            tvCode.Nodes[0].Expand();
                     }
 
-                    if (!string.IsNullOrEmpty(keyWord))
+                    if (!string.IsNullOrEmpty(keyWord) && parentModel != null)
                     {
                         // Search uses the same LFT/RGT subtree bound as the tree, then shows the
-                        // matches as a flat list in place of the hierarchy. It reads parentModel,
-                        // which is null when no row has this TYPE.
+                        // matches as a flat list in place of the hierarchy. It is skipped
+                        // when no row has this TYPE.
                         var list = codeList.Where(obj => obj.LFT > parentModel.LFT && obj.RGT < parentModel.RGT && obj.VALUEK.Contains(keyWord)).ToList();
                         FindSearchNode(list);
                     }
