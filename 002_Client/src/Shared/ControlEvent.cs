@@ -479,11 +479,13 @@ namespace Client.Shared
                     Public.listPrint.Remove(PnlTmp);
                     Public.listDelPanel.Remove(PnlTmp);
                     PnlTmp.Dispose();
+                    if (PnlP_0.Tag == null)
+                        CollecteTextBox(PnlP_0, PnlP_0.Name.Contains(PanelType.Award.ToString()) ? PanelType.Award : PanelType.Production);
                 }
                 else
                 {
                     //收集DictoryTextBox
-                    CollecteTextBox(PnlP[0], PnlP[0].Name.Contains(PanelType.Award.ToString()) ? PanelType.Award : PanelType.Production);
+                    CollecteTextBox(PnlTmp, PnlTmp.Name.Contains(PanelType.Award.ToString()) ? PanelType.Award : PanelType.Production);
                 }
             }
             // The setter runs once after all removals rather than once per page.
@@ -649,7 +651,7 @@ namespace Client.Shared
                     // The file bytes are kept in the PictureBox Tag. Position is reset to 0
                     // because the read left the stream at its end. The image is copied into a new
                     // Bitmap, so the stream and the decoded image can be disposed afterwards.
-                    FileStream fs = new System.IO.FileStream(strPicPath, System.IO.FileMode.Open);
+                    FileStream fs = new System.IO.FileStream(strPicPath, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                     byte[] photoData = new byte[fs.Length];
                     fs.Read(photoData, 0, photoData.Length);
                     fs.Position = 0;
