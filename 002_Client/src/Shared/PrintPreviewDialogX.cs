@@ -34,9 +34,10 @@ namespace Client.Shared
             pnl = panel;
             PrintDocument document = new PrintDocument();
             document.PrintPage += new PrintPageEventHandler(PrintAllPage_PrintPage);
+            document.BeginPrint += new PrintEventHandler(Preview_BeginPrint);
             this.Document = document;
-            // The document is still used by the preview after Dispose; only its print-page handler
-            // matters for drawing.
+            // The document is still used by the preview after Dispose; only its print handlers
+            // matter for drawing.
             document.Dispose();
 
             ToolStrip ts = GetToolStrip();
@@ -90,6 +91,7 @@ namespace Client.Shared
             }
             PrintDocument document = new PrintDocument();
             document.PrintPage += new PrintPageEventHandler(PrintAllPage_PrintPage);
+            document.BeginPrint += new PrintEventHandler(Preview_BeginPrint);
             this.Document = document;
             document.Dispose();
 
@@ -233,6 +235,11 @@ namespace Client.Shared
             // Pages are counted from 1 and printing stops once pageCount pages have gone out; a
             // pageCount of 6 prints six pages.
             e.HasMorePages = currentPage < pageCount;//是否有下一页
+        }
+
+        private void Preview_BeginPrint(object sender, PrintEventArgs e)
+        {
+            currentPage = 0;
         }
         #endregion
 
