@@ -404,7 +404,7 @@ namespace Client.View
                     // Clearing runs only when the last focused control lies somewhere inside the
                     // page now shown, searched by name through all nested children. It then clears
                     // that control's grandparent, which is taken to be the entry block holding it.
-                    if (Public.currentControl != null && dicPanel[currentPanel].Controls.Find(Public.currentControl.Name, true).Count() > 0)
+                    if (Public.currentControl != null && dicPanel.ContainsKey(currentPanel) && dicPanel[currentPanel].Controls.Find(Public.currentControl.Name, true).Count() > 0)
                     {
                         SetControlTextClean(Public.currentControl.Parent.Parent);
                     }
