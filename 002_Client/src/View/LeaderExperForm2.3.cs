@@ -290,7 +290,7 @@ namespace Client.View
                 r.ROLE = dicResearchTask[i * j + 7].Text;
 
                 //只添加有效的内容
-                if (!string.IsNullOrEmpty(startDate) || !string.IsNullOrEmpty(endDate) || !string.IsNullOrEmpty(r.SUBJECT_NATURE) || !string.IsNullOrEmpty(r.ROLE))
+                if (!string.IsNullOrEmpty(r.NAME) || !string.IsNullOrEmpty(r.NUMBER) || !string.IsNullOrEmpty(startDate) || !string.IsNullOrEmpty(endDate) || !string.IsNullOrEmpty(r.EXPENDITURE) || !string.IsNullOrEmpty(r.SUBJECT_NATURE) || !string.IsNullOrEmpty(r.ROLE))
                 {
                     researchTasks.Add(r);
                 }
