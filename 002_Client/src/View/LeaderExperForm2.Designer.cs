@@ -364,7 +364,7 @@ namespace Client.View
             lblpExpertMarkName.Text = txtExpertMarkName.Text;
             lblpIndustryCategoryName.Text = txtIndustryCategoryName.Text;
             lblpIsCityLeaderName.Text = txtIsCityLeaderName.Text;
-            lblpIsProviceLeaderName.Text = txtIsProviceCadreName.Text;
+            lblpIsProviceLeaderName.Text = txtIsProviceLeaderName.Text;
             lblpIsProviceCadreName.Text = txtIsProviceCadreName.Text;
             lblpMobilePhone.Text = txtMobilePhone.Text;
             lblpNationName.Text = txtNationName.Text;
