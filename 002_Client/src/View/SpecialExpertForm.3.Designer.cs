@@ -675,7 +675,7 @@ namespace Client.View
             this.txtWorkUnitName.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtWorkUnitName.Font = new System.Drawing.Font("宋体", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtWorkUnitName.Location = new System.Drawing.Point(8, 6);
-            this.txtWorkUnitName.MaxLength = 4;
+            this.txtWorkUnitName.MaxLength = 50;
             this.txtWorkUnitName.Name = "txtWorkUnitName";
             this.txtWorkUnitName.Size = new System.Drawing.Size(277, 28);
             this.txtWorkUnitName.TabIndex = 1;
