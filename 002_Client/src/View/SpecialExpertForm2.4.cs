@@ -254,10 +254,10 @@ namespace Client.View
         {
             string strTipMessageLabel = "请选择职称。";
             Control txB = sender as Control;
-            // The sender's Tag must hold the TextBox that the label was made for, or this cast
-            // throws. The code chosen in the picker then replaces that Tag, so the row's text box
-            // carries the selected code while its Text shows the name.
-            TextBox txtTmp = (TextBox)txB.Tag;
+            // The sender is either the TextBox itself or a label whose Tag holds the TextBox that
+            // the label was made for. The code chosen in the picker then replaces that Tag, so the
+            // row's text box carries the selected code while its Text shows the name.
+            TextBox txtTmp = txB as TextBox ?? (TextBox)txB.Tag;
 
             // A throwaway TextBox receives the picked code. The code is read back from it right
             // after the picker call.
