@@ -26,12 +26,11 @@ namespace Common
         public static DateTime? ToDateTimeX(this object obj)
         {
             DateTime result = DateTime.MinValue;
-            if (obj != null && obj != DBNull.Value)
+            if (obj == null || obj == DBNull.Value)
+                return null;
+            if (!DateTime.TryParse(obj.ToString(), out result))
             {
-                if (!DateTime.TryParse(obj.ToString(), out result))
-                {
-                    return null;
-                }
+                return null;
             }
             return result;
         }
@@ -57,12 +56,11 @@ namespace Common
         public static int? ToInt32X(this object obj)
         {
             int result = int.MinValue;
-            if (obj != null && obj != DBNull.Value)
+            if (obj == null || obj == DBNull.Value)
+                return null;
+            if (!int.TryParse(obj.ToString(), out result))
             {
-                if (!int.TryParse(obj.ToString(), out result))
-                {
-                    return null;
-                }
+                return null;
             }
             return result;
         }
