@@ -16,7 +16,7 @@ namespace Common
             byte[] byteArray = md5.ComputeHash(bytes);
             md5.Clear();
             string encryptStr = "";
-            for (int i = 0; i < byteArray.Length - 1; i++)
+            for (int i = 0; i < byteArray.Length; i++)
             {
                 encryptStr = encryptStr + byteArray[i].ToString("x").PadLeft(2, '0');
             }
