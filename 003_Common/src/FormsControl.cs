@@ -30,16 +30,16 @@ namespace Common
                 {
                     if (obj.Value.Controls.Count > 1)
                     {
-                        var idicts = new Dictionary<int, Control>();
+                        var idicts = new List<Control>();
                         foreach (Control c in obj.Value.Controls)
                         {
-                            idicts.Add(c.Top + c.Left + (c.Visible ? 0 : 1), c);
+                            idicts.Add(c);
                         }
-                        foreach (var v in idicts.OrderBy(item => item.Key))
+                        foreach (var v in idicts.OrderBy(item => item.Top).ThenBy(item => item.Left).ThenBy(item => item.Visible ? 0 : 1))
                         {
-                            if (!(v.Value is Label) && !(v.Value is Panel))
+                            if (!(v is Label) && !(v is Panel))
                             {
-                                diction.Add(j++, v.Value);
+                                diction.Add(j++, v);
                             }
                         }
                     }
@@ -78,7 +78,7 @@ namespace Common
                     {
                         if (diction == null)
                         {
-                            diction = c.Tag as Dictionary<int, Control>;
+                            diction = new Dictionary<int, Control>(c.Tag as Dictionary<int, Control>);
                         }
                         else
                         {
