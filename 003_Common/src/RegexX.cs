@@ -11,7 +11,7 @@ namespace Common
         /// <returns></returns>
         public static bool MobilePhone(string content)
         {
-            string pattern = @"^(0|86|17951)?(13[0-9]|15[012356789]|17[678]|18[0-9]|14[57])[0-9]{8}$";
+            string pattern = @"^(0|86|17951)?(13[0-9]|15[012356789]|17[3678]|18[0-9]|14[57]|16[0-9]|19[0-9])[0-9]{8}$";
             return Regex.IsMatch(content, pattern);
         }
 
