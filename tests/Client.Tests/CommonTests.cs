@@ -15,6 +15,8 @@ namespace Client.Tests
             Assert.Null("2001年十月".ToDateTimeX());
             Assert.Equal(42, "42".ToInt32X());
             Assert.Null("4x2".ToInt32X());
+            Assert.Null(((object)null).ToDateTimeX());
+            Assert.Null(DBNull.Value.ToInt32X());
             Assert.Equal(7, ((object)"7").ToInt32());
         }
 
@@ -27,6 +29,7 @@ namespace Client.Tests
             var back = JsonConvert.DeserializeObject<ExpertData>(Encrypt.GetDESDecrypt(text, ""));
             Assert.Equal("6", back.TYPE_CODE);
             Assert.Equal("张三", back.EXP_EXPERT.NAME);
+            Assert.Equal("900150983cd24fb0d6963f7d28e17f72", Encrypt.Md5("abc"));
         }
     }
 }

@@ -75,6 +75,11 @@ namespace Client.Tests
                 var pages = Ui.Get<Dictionary<int, Panel>>(form, "dicPanel");
                 Func<int> current = () => (int)form.GetType().GetField("currentPanel", Ui.Any).GetValue(form);
 
+                // Before any page is chosen, Ctrl+Delete leaves the field as it is.
+                ClickField(main, "txtNationName", Dialogs.Code("回族"));
+                Ui.KeyDown(form, Keys.Control | Keys.Delete);
+                Assert.Equal("回族", Text(main, "txtNationName"));
+
                 Ui.Raise(Field<Button>(main, "btnBaseInfo"), "OnClick");
                 int page = current();
                 Assert.Equal(0, pages[page].Parent.Controls.GetChildIndex(pages[page]));
@@ -121,6 +126,21 @@ namespace Client.Tests
                 });
                 Assert.Equal("女", Text(main, "txtSex"));
                 Assert.Equal("2", Text(main, "txtSexCode"));
+
+                // A work-experience title is picked through the label over its box; on 5 and 6 the
+                // box itself, shown after the pick, opens the picker too.
+                TextBox title = Field<TextBox>(main, "txtTitleName1");
+                using (var dialogs = new Dialogs(Dialogs.Code("教授")))
+                {
+                    Ui.Click(title.Parent.Controls.OfType<Label>().Single(l => l.Tag == title));
+                    dialogs.AssertAnswered();
+                }
+                Assert.Equal("0101", title.Tag);
+                if (typeCode != "7")
+                {
+                    ClickField(main, "txtTitleName1", Dialogs.Code("讲师"));
+                    Assert.Equal("0301", title.Tag);
+                }
 
                 ClickField(main, "txtNationName", Dialogs.Cancel);
                 Assert.Equal("回族", Text(main, "txtNationName"));
@@ -194,7 +214,9 @@ namespace Client.Tests
             var main = Ui.Start(typeCode);
             try
             {
-                ClickField(main, "picHeadPortrait", Dialogs.File(png));
+                // The image is open in another program that only reads it.
+                using (File.Open(png, FileMode.Open, FileAccess.Read, FileShare.Read))
+                    ClickField(main, "picHeadPortrait", Dialogs.File(png));
                 var picture = Field<PictureBox>(main, "picHeadPortrait");
                 Assert.Equal(new Size(20, 30), picture.Image.Size);
                 Assert.Equal(File.ReadAllBytes(png), (byte[])picture.Tag);
@@ -329,6 +351,7 @@ namespace Client.Tests
                 Assert.Equal(new[] { "确定要清除所有页面的数据吗？", "清除成功" }, Ui.Press(main, "tsb_clear", Dialogs.Ok, Dialogs.Ok));
                 Assert.Equal("", Text(main, "txtUserName"));
                 Assert.Equal(pages, Public.listPrint.Count);
+                Assert.DoesNotContain(Public.dicAward.Values, c => c.IsDisposed);
                 var record = Ui.ReadRecord(Common.Layout.expertDataPath);
                 Assert.Equal(typeCode, record.TYPE_CODE);
                 Assert.Null(record.EXP_EXPERT);
@@ -463,6 +486,12 @@ namespace Client.Tests
             var main = Ui.Start(typeCode);
             try
             {
+                // Each print label lblpX is given the text of the field txtX.
+                var labels = Dialogs.Descendants(main.layoutForm).OfType<Label>().Where(l => l.Name.StartsWith("lblp"))
+                    .Select(l => Tuple.Create(l, main.layoutForm.Controls.Find("txt" + l.Name.Substring(4), true).OfType<TextBox>().FirstOrDefault()))
+                    .Where(p => p.Item2 != null).ToList();
+                foreach (var p in labels)
+                    p.Item2.Text = p.Item1.Name;
                 Field<TextBox>(main, "txtUserName").Text = "张三";
                 Ui.Raise(Field<Button>(main, "btnAddAward"), "OnClick");
                 int pages = Public.listPrint.Count;
@@ -482,6 +511,7 @@ namespace Client.Tests
                     Dialogs.Cancel(f);
                 });
                 Assert.Equal("张三", Ui.Get<Label>(main.layoutForm, "lblpUserName").Text);
+                Assert.All(labels, p => Assert.Equal(p.Item2.Text, p.Item1.Text));
 
                 var dialog = new PrintPreviewDialogX((Dictionary<int, Panel>)null, Public.listPrint);
                 var printPage = typeof(PrintPreviewDialogX).GetMethod("PrintAllPage_PrintPage", Ui.Any);

@@ -75,6 +75,8 @@ namespace Client.Tests
             data.EXP_EXPERT.TYPE_CODE = typeCode;
             data.EXP_EXPERT.BIRTHDAY_DATE = new DateTime(1975, 3, 8);
             data.EXP_PROFESSIONAL_EXPERT.INDUSTRY_CATEGORY_NAME = "农、林、牧、渔业";
+            // A research task with its name, number and expenditure alone is a row too.
+            data.EXP_RESEARCH_TASK.Add(new ResearchTask { NAME = "name3", NUMBER = "number3", EXPENDITURE = "expenditure3", SUBJECT_NATURE = "", ROLE = "" });
             return data;
         }
 

@@ -78,6 +78,7 @@ namespace Client.Tests
             Assert.True(RegexX.IdentityCard("110105491231002"));
             Assert.False(RegexX.IdentityCard("11010519491331002X"));
             Assert.True(RegexX.MobilePhone("13912345678"));
+            Assert.True(RegexX.MobilePhone("19912345678"));
             Assert.False(RegexX.MobilePhone("12912345678"));
             Assert.True(RegexX.Telephone("010-62345678"));
             Assert.False(RegexX.Telephone("010-1234"));
@@ -130,6 +131,13 @@ namespace Client.Tests
 
                 dialog.CodeDialogBind("Code", "EXPERT_PLACE", "成都");
                 Assert.Equal("0301", tree.Nodes.Cast<TreeNode>().Single().Name);
+
+                // A type with no entries, and a search in a type that is not there, show an empty tree.
+                CodeDialogForm.ModelEnums.Code.Add(new Model.Code { ID = "9001", PARENT_ID = "0", TYPE = "EXPERT_EMPTY", LFT = 9001, RGT = 9002 });
+                dialog.CodeDialogBind("Code", "EXPERT_EMPTY");
+                Assert.Empty(tree.Nodes);
+                dialog.CodeDialogBind("Code", "NO_SUCH_TYPE", "成");
+                Assert.Empty(tree.Nodes);
 
                 dialog.CodeDialogBind("WorkUnit", "", "交通");
                 Assert.Equal("上海交通大学", tree.Nodes.Cast<TreeNode>().Single().Text);
