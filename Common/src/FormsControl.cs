@@ -30,12 +30,7 @@ namespace Common
                 {
                     if (obj.Value.Controls.Count > 1)
                     {
-                        var idicts = new List<Control>();
-                        foreach (Control c in obj.Value.Controls)
-                        {
-                            idicts.Add(c);
-                        }
-                        foreach (var v in idicts.OrderBy(item => item.Top).ThenBy(item => item.Left).ThenBy(item => item.Visible ? 0 : 1))
+                        foreach (var v in obj.Value.Controls.Cast<Control>().OrderBy(item => item.Top).ThenBy(item => item.Left).ThenBy(item => item.Visible ? 0 : 1))
                         {
                             if (!(v is Label) && !(v is Panel))
                             {
